@@ -19,8 +19,8 @@ namespace CheckReg_Windows
                     _stringErrLogFilePath = @"C:\Temp\CheckReg_ErrorLog.txt";
                 }
                 // FileShare.ReadWrite lets LogInnerException open the same file while this stream
-                // is still open. Because this writer is flushed only afterwards, the inner
-                // exception text can land in the file before the outer exception's lines.
+                // is still open. This writer is flushed before it, so the inner exception's lines
+                // follow the outer exception's and are not written over.
                 using (FileStream fs = new FileStream(@ErrorLogPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite))
                 {
                     using (StreamWriter sw = new StreamWriter(fs, Encoding.UTF8))
@@ -29,6 +29,7 @@ namespace CheckReg_Windows
                         sw.WriteLine("Error Source: " + ex.Source);
                         sw.WriteLine("Stack Trace: " + ex.StackTrace);
                         sw.WriteLine("User = " + Environment.UserName);
+                        sw.Flush();
                         //if an inner exception exists, log that as well
                         if (ex.InnerException != null)
                         {
@@ -75,6 +76,7 @@ namespace CheckReg_Windows
                         sw.WriteLine("Stack Trace: " + ex.StackTrace);
                         sw.WriteLine("SQL = " + sQry);
                         sw.WriteLine("User = " + Environment.UserName);
+                        sw.Flush();
                         //if an inner exception exists, log that as well
                         if (ex.InnerException != null)
                         {

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel.Design;
 using System.ComponentModel;
 using System.Data;
 using System.Runtime.Serialization;

@@ -1,0 +1,17 @@
+#!/bin/bash
+# Starts what the program and its tests need on this machine, then runs the given command:
+# the stand-ins' services (mail sink, and those that later scripts in stubs/ add) and, where there is no
+# display, Xvfb. USER picks the seeded user the program signs in as (Environment.UserName under Mono).
+set -e
+HERE=$(cd "$(dirname "$0")" && pwd)
+export CHECKREG_RUN=${CHECKREG_RUN:-/tmp/checkreg}
+mkdir -p "$CHECKREG_RUN"
+if [ -z "$DISPLAY" ]; then
+  export DISPLAY=:99
+  if ! xdpyinfo -display :99 >/dev/null 2>&1 && [ ! -e /tmp/.X11-unix/X99 ]; then
+    nohup Xvfb :99 -screen 0 1280x1024x24 >> "$CHECKREG_RUN/xvfb.log" 2>&1 &
+    sleep 1
+  fi
+fi
+"$HERE/smtp-sink.sh"
+exec "$@"

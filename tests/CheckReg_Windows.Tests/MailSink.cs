@@ -1,0 +1,29 @@
+using System;
+using System.IO;
+using System.Threading;
+
+namespace CheckReg_Windows.Tests
+{
+    // Reads what the local SMTP sink (stubs/smtp-sink.sh) has taken.
+    static class MailSink
+    {
+        static string LogPath
+        {
+            get { return Path.Combine(Environment.GetEnvironmentVariable("CHECKREG_RUN") ?? "/tmp/checkreg", "mail.log"); }
+        }
+
+        // true once the sink has received a mail that contains every given text
+        public static bool Received(params string[] texts)
+        {
+            for (int i = 0; i < 50; i++)
+            {
+                string log = File.Exists(LogPath) ? File.ReadAllText(LogPath) : "";
+                bool all = true;
+                foreach (string t in texts) all &= log.Contains(t);
+                if (all) return true;
+                Thread.Sleep(100);
+            }
+            return false;
+        }
+    }
+}
