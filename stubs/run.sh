@@ -13,5 +13,11 @@ if [ -z "$DISPLAY" ]; then
     sleep 1
   fi
 fi
+# Services start without fd 3, so a lock taken around this script is not held by them.
+{
 "$HERE/smtp-sink.sh"
+"$HERE/cups.sh"
+"$HERE/mariadb.sh"
+"$HERE/slapd.sh"
+} 3>&-
 exec "$@"

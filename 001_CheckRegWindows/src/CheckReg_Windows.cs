@@ -317,43 +317,43 @@ namespace CheckReg_Windows
             } // switch (_sLastAgentSortDirections[5])
             break;
           case 7:
-            switch ( _sLastAgentSortDirections[5] )
+            switch ( _sLastAgentSortDirections[6] )
             {
               case "DESC":
                 _dvAgents.Sort = "AGENT_LNAME ASC";
-                _sLastAgentSortDirections[5] = "ASC";
+                _sLastAgentSortDirections[6] = "ASC";
                 break;
               case "ASC":
                 _dvAgents.Sort = "AGENT_LNAME DESC";
-                _sLastAgentSortDirections[5] = "DESC";
+                _sLastAgentSortDirections[6] = "DESC";
                 break;
-            } // switch (_sLastAgentSortDirections[5])
+            } // switch (_sLastAgentSortDirections[6])
             break;
           case 9:
-            switch ( _sLastAgentSortDirections[5] )
+            switch ( _sLastAgentSortDirections[8] )
             {
               case "DESC":
                 _dvAgents.Sort = "LAST_MOD_DATE ASC";
-                _sLastAgentSortDirections[5] = "ASC";
+                _sLastAgentSortDirections[8] = "ASC";
                 break;
               case "ASC":
                 _dvAgents.Sort = "LAST_MOD_DATE DESC";
-                _sLastAgentSortDirections[5] = "DESC";
+                _sLastAgentSortDirections[8] = "DESC";
                 break;
-            } // switch (_sLastAgentSortDirections[5])
+            } // switch (_sLastAgentSortDirections[8])
             break;
           case 10:
-            switch ( _sLastAgentSortDirections[5] )
+            switch ( _sLastAgentSortDirections[9] )
             {
               case "DESC":
                 _dvAgents.Sort = "LAST_MOD_USER ASC";
-                _sLastAgentSortDirections[5] = "ASC";
+                _sLastAgentSortDirections[9] = "ASC";
                 break;
               case "ASC":
                 _dvAgents.Sort = "LAST_MOD_USER DESC";
-                _sLastAgentSortDirections[5] = "DESC";
+                _sLastAgentSortDirections[9] = "DESC";
                 break;
-            } // switch (_sLastAgentSortDirections[5])
+            } // switch (_sLastAgentSortDirections[9])
             break;
         } // switch (ci)
         // Refresh the grid to update the data.

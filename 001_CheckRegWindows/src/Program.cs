@@ -15,6 +15,8 @@ namespace CheckReg_Windows
             // Must run before the first form is created, or it has no effect on that form's text
             // rendering.
             Application.SetCompatibleTextRenderingDefault(false);
+            //the user settings file lies beside the executable
+            CommonProperties.IniPath = System.IO.Path.Combine(Application.StartupPath, "CheckReg.ini");
             Application.Run(new formCheckReg());
         }
         

@@ -338,7 +338,7 @@ namespace CheckReg_Windows
                     this.buttonSaveAgents.Enabled = false;
                     // The changed-row list is cleared only when no other data set on the form
                     // holds pending changes. Otherwise the entries are kept for a later save.
-                    if(!_dataSet.HasChanges() && !Database._dataSetKeywords.HasChanges() && !Database._dataSetApprovers.HasChanges() && !Database._dataSetCheckbooks.HasChanges() && !dataSet_AP.HasChanges())
+                    if(!_dataSet.HasChanges() && (Database._dataSetKeywords == null || !Database._dataSetKeywords.HasChanges()) && (Database._dataSetApprovers == null || !Database._dataSetApprovers.HasChanges()) && !Database._dataSetCheckbooks.HasChanges() && !dataSet_AP.HasChanges())
                     {
                         _alChangedAgentsRows = new ArrayList();
                     }

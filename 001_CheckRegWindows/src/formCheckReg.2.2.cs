@@ -48,7 +48,7 @@ namespace CheckReg_Windows
                                 break;
                             case 3:
                                 gridDataBoundGridReports.Model.ColWidths[i] = 200;
-                                gridDataBoundGridReports.Binder.InternalColumns[3].HeaderText = "Payee ID";
+                                gridDataBoundGridReports.Binder.InternalColumns[1].HeaderText = "Payee ID";
                                 break;
                             case 5:
                                 gridDataBoundGridReports.Model.ColWidths[i] = 300;

@@ -320,7 +320,7 @@ namespace CheckReg_Windows
                         fieldUsed = "CHECK_DATE";
                     }
                     else
-                    { MessageBox.Show("Invalid date " + dateTimePickerAdvMaxSearchDate.Value.ToString()); }
+                    { MessageBox.Show("Invalid date " + dateTimePickerAdvSearchDate.Value.ToString()); }
                 }
 
                 if (textBoxSearchCheckNum.Text.Trim() != "")
@@ -373,11 +373,9 @@ namespace CheckReg_Windows
 
                     if (listBoxAgents.SelectedItems.Count == 1)
                     {
-                        // With one agent the bound SelectedValue is used, while the multi-select
-                        // branch uses each item's ToString.
                         _sbQuery.Append(" AGENT_ID LIKE '%" + EscapeSqlValue(listBoxAgents.SelectedValue.ToString()) + "%'");
                     }
-                    else { if (listBoxAgents.SelectedItems.Count > 1) { int j = 0; foreach (object o in listBoxAgents.SelectedItems) { if (j > 0) { agentOrTheseVal += " OR "; } agentOrTheseVal += " AGENT_ID LIKE '%" + EscapeSqlValue(o.ToString()) + "%'"; j++; } } }
+                    else { if (listBoxAgents.SelectedItems.Count > 1) { int j = 0; foreach (object o in listBoxAgents.SelectedItems) { if (j > 0) { agentOrTheseVal += " OR "; } agentOrTheseVal += " AGENT_ID LIKE '%" + EscapeSqlValue(((DataRowView)o)[listBoxAgents.ValueMember].ToString()) + "%'"; j++; } } }
                     // Several selected agents are bracketed the same way, so the AND/OR joining
                     // them to earlier conditions does not split the group.
                     if (listBoxAgents.SelectedItems.Count > 1) { _sbQuery.Append(" (" + agentOrTheseVal + ")"); }
@@ -706,6 +704,15 @@ namespace CheckReg_Windows
         private void linkLabelClearAll_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             ClearSearchValues();
+        }
+        private void buttonAddSupplierID_Click(object sender, EventArgs e)
+        {
+            // Every supplier in the list goes into the search.
+            if (textBoxSearchSupplier.Text.Trim() != "")
+            {
+                listBoxSuppliers.Items.Add(textBoxSearchSupplier.Text.Trim());
+                textBoxSearchSupplier.Text = "";
+            }
         }
         private bool ApprovelStatusOps(string ID)
         {

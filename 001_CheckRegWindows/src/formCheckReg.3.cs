@@ -187,15 +187,15 @@ namespace CheckReg_Windows
 					iIndex = comboBoxCompany.FindStringExact(dr["COMPANY"].ToString().Trim());
 					comboBoxCompany.SelectedIndex = iIndex;
 
-					// A stored "0" checks Yes and "1" checks No. Any other value leaves both radio
+					// A stored "0" checks No and "1" checks Yes. Any other value leaves both radio
 					// buttons as they were.
 					switch (dr["REPORTABLE_1099"].ToString().ToLower())
 					{
 						case "0":
-							radioButtonAdv1099ReportableYes.Checked = true;
+							radioButtonAdv1099ReportableNo.Checked = true;
 							break;
 						case "1":
-							radioButtonAdv1099ReportableNo.Checked = true;
+							radioButtonAdv1099ReportableYes.Checked = true;
 							break;
 					}
 

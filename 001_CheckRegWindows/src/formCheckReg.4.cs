@@ -302,7 +302,7 @@ namespace CheckReg_Windows
 								_dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["PROJECT_NO"] = dRow["proj_no"].ToString();
 								_dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["PROJECT_NAME"] = dRow["proj_name"].ToString();
 								_dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["MATL_CODE_COMBO_DISPLAY"] = dRow["MATL_CODE_COMBO_DISPLAY"].ToString();
-								ResetBindings(true, "project");
+								ResetBindings(false, "project");
 							}
 							else if(iRows > 1)
 							{
@@ -647,8 +647,8 @@ namespace CheckReg_Windows
 			    sSQL = "SELECT DISTINCT * FROM EMPAC_VW_VENDORS where SUPPLIER_CODE = :supplierCode";
 			    _dataAdapterOther = new OracleDataAdapter(sSQL, oracleConnection1);
 			    _dataAdapterOther.SelectCommand.Parameters.AddWithValue("supplierCode", dataRow["SUPPLIER_CODE"].ToString());
-			    // Fill appends into EMPAC_VW_VENDORS without clearing it first, so Rows[0] stays
-			    // the first vendor ever loaded in that table.
+			    if(_dataSet.Tables.Contains("EMPAC_VW_VENDORS"))
+			    { _dataSet.Tables["EMPAC_VW_VENDORS"].Clear(); }
 			    _dataAdapterOther.Fill(_dataSet, "EMPAC_VW_VENDORS");
 			    if(_dataSet.Tables["EMPAC_VW_VENDORS"].Rows.Count > 0)
 			    {

@@ -303,13 +303,17 @@ namespace CheckReg_Windows
 
         private void gridDataBoundGridSearchResults_CellClick(object sender, GridCellClickEventArgs e)
         {
-            _b1stLoad = true;
-            // The grid's row index is offset by one against SearchResults, because grid row 0 is
-            // the header row.
-            DataRow aRow = this._dataSet.Tables["SearchResults"].Rows[((GridCellCancelEventArgs)e).RowIndex - 1];
-            CommonProperties.Route_ID = Int32.Parse(aRow["ROUTE_ID"].ToString());
-            OpenCheckRecord();
-            tabControlMain.SelectedIndex = 1;
+            // Row 0 is the header row, so clicks on it are ignored.
+            if (e.RowIndex > 0)
+            {
+                _b1stLoad = true;
+                // The grid's row index is offset by one against SearchResults, because grid row 0 is
+                // the header row.
+                DataRow aRow = this._dataSet.Tables["SearchResults"].Rows[((GridCellCancelEventArgs)e).RowIndex - 1];
+                CommonProperties.Route_ID = Int32.Parse(aRow["ROUTE_ID"].ToString());
+                OpenCheckRecord();
+                tabControlMain.SelectedIndex = 1;
+            }
         }
 
         private void toolStripButtonNew_Click(object sender, EventArgs e)

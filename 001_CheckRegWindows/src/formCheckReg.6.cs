@@ -544,7 +544,7 @@ namespace CheckReg_Windows
                     break;
                 default:
                     if (!this.textBoxSearchValue.Enabled)
-                        sFinalQuery = @"SELECT * FROM CHK_REG_APPLICATION_DATA WHERE " + this.dropDownListSearchFields.Text + " LIKE '%" + this.dropDownListKeyWords.SelectedValue + "%'";
+                        sFinalQuery = @"SELECT * FROM CHK_REG_APPLICATION_DATA WHERE " + this.dropDownListSearchFields.Text + " LIKE '%" + this.dropDownListKeyWords.Text.Replace("'", "''") + "%'";
                     else
                         if (!this.dropDownListKeyWords.Enabled)
                             if (dropDownListSearchFields.Text == "AUTHORIZED_BY")
@@ -637,8 +637,8 @@ namespace CheckReg_Windows
                                     this.radioButtonAdv1099ReportableYes.Checked = true;
                                     break;
                             }
+                            MessageBox.Show("Check submitted for approval.");
                         }
-                    MessageBox.Show("Check submitted for approval.");
                 }
                 catch (Exception e)
                 {

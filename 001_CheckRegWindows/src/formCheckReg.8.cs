@@ -637,7 +637,34 @@ namespace CheckReg_Windows
 
 		private void buttonDeleteCheckbook_Click(object sender, System.EventArgs e)
 		{
-		
+			try
+			{
+				if (_iCheckbookRowSelected > -1)
+				{
+					string checkbook = _dvCheckbooks[_iCheckbookRowSelected]["BEGIN_CHECK_NO"].ToString() + " - " + _dvCheckbooks[_iCheckbookRowSelected]["END_CHECK_NO"].ToString();
+					DialogResult result = MessageBox.Show("The checkbook " + checkbook + " will be permanently deleted. Do you wish to proceed", "Deleting Row", MessageBoxButtons.YesNo);
+					switch (result)
+					{
+						case DialogResult.Yes:
+							_dvCheckbooks[_iCheckbookRowSelected].Delete();
+							oracleDataAdapterCheckbooks.Update(Database._dataSetCheckbooks.Tables["CHK_REG_CHECKBOOK_ADMIN"]);
+							_dvCheckbooks = Database._dataSetCheckbooks.Tables["CHK_REG_CHECKBOOK_ADMIN"].DefaultView;
+							_iCheckbookRowSelected = -1;
+							gridControlCheckbooks.ResetVolatileData();
+							gridControlCheckbooks.Refresh();
+							break;
+					}
+				}
+				else
+				{
+					MessageBox.Show("No row is selected");
+				}
+			}
+			catch (Exception exc)
+			{
+				MessageBox.Show(exc.Message);
+				ErrorHandler.LogError(exc);
+			}
 		}
 
 		/// <summary>

@@ -583,7 +583,7 @@ namespace CheckReg_Windows
                             }
                         }
                         break;
-                    case 4:
+                    case 5:
                         {
                             switch (_sLastNewAddressSortDirection[3])
                             {
@@ -598,7 +598,7 @@ namespace CheckReg_Windows
                             }
                         }
                         break;
-                    case 5:
+                    case 6:
                         {
                             switch (_sLastNewAddressSortDirection[4])
                             {
@@ -613,7 +613,7 @@ namespace CheckReg_Windows
                             }
                         }
                         break;
-                    case 6:
+                    case 7:
                         {
                             switch (_sLastNewAddressSortDirection[5])
                             {
@@ -628,7 +628,7 @@ namespace CheckReg_Windows
                             }
                         }
                         break;
-                    case 7:
+                    case 8:
                         {
                             switch (_sLastNewAddressSortDirection[6])
                             {

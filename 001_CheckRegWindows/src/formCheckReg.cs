@@ -262,8 +262,8 @@ namespace CheckReg_Windows
         private System.Data.DataTable _dtAgents = new DataTable();
         
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemHelp;
-		private dataSet_AP dataSet_AP;
-		private CheckReg_Windows.dataSet_APTableAdapters.CHK_REG_APPLICATION_DATATableAdapter cHK_REG_APPLICATION_DATATableAdapter;
+		private ELTEREL dataSet_AP;
+		private CheckReg_Windows.ELTERELTableAdapters.CHK_REG_APPLICATION_DATATableAdapter cHK_REG_APPLICATION_DATATableAdapter;
 		private Syncfusion.Windows.Forms.Tools.TabControlAdv tabControlAdvAP;
 		private Syncfusion.Windows.Forms.Tools.TabPageAdv tabPageAdvInvoices;
 		private Syncfusion.Windows.Forms.Tools.TabPageAdv tabPageAdvVendors;
@@ -333,7 +333,7 @@ namespace CheckReg_Windows
 		private System.Windows.Forms.Button buttonPrevVendorAddress;
 		private CheckReg_Windows.dataSet_NewVendorsTableAdapters.CHK_REG_APPLICATION_DATATableAdapter_NewVendor cHK_REG_APPLICATION_DATATableAdapter_NewVendors;
 		private System.Windows.Forms.BindingSource cHKREGAPPLICATIONDATABindingSource_Newvendors;
-        private dataSet_NewVendors dataSet_NewVendors;
+        private ELTEREL dataSet_NewVendors;
         private System.Windows.Forms.BindingSource cHKREGAPPLICATIONDATABindingSource;
 		private System.Windows.Forms.TextBox textBoxState;
 		private Syncfusion.Windows.Forms.Grid.GridControl gridControlInvoices;
@@ -543,6 +543,9 @@ namespace CheckReg_Windows
 				// Null dates mean the search is not limited by date until the user picks one.
 				dateTimePickerAdvMaxSearchDate.IsNullDate = true;
 				dateTimePickerAdvSearchDate.IsNullDate = true;
+				// The stored start tab is selected before the role hides tabs, so an AP user still
+				// ends on the AP tab.
+				SetUserSettings();
 				PerformGUIRelatedSecurtityOps();
 				// Save and Submit both start disabled, because the form opens on a new blank
 				// record with nothing to save. IsNewBlankRecord records that state.

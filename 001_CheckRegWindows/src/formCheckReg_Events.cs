@@ -234,21 +234,21 @@ namespace CheckReg_Windows
                         }
                         break;
                     case 7: // user id
-                        switch (this._sLastApproversSortDirections[5])
+                        switch (this._sLastApproversSortDirections[6])
                         {
                             case "DESC": this._dvApprovers.Sort = "USER_ID ASC";
-                                this._sLastApproversSortDirections[5] = "ASC"; break;
+                                this._sLastApproversSortDirections[6] = "ASC"; break;
                             case "ASC": this._dvApprovers.Sort = "USER_ID DESC";
-                                this._sLastApproversSortDirections[5] = "DESC"; break;
+                                this._sLastApproversSortDirections[6] = "DESC"; break;
                         }
                         break;
                     case 8: // comments
-                        switch (this._sLastApproversSortDirections[5])
+                        switch (this._sLastApproversSortDirections[7])
                         {
                             case "DESC": this._dvApprovers.Sort = "COMMENTS ASC";
-                                this._sLastApproversSortDirections[5] = "ASC"; break;
+                                this._sLastApproversSortDirections[7] = "ASC"; break;
                             case "ASC": this._dvApprovers.Sort = "COMMENTS DESC";
-                                this._sLastApproversSortDirections[5] = "DESC"; break;
+                                this._sLastApproversSortDirections[7] = "DESC"; break;
                         }
                         break;
                 }
@@ -538,7 +538,9 @@ namespace CheckReg_Windows
 
                     _db = new Database(s_sql5);
                     // The result goes into the shared generic dataset under the table name
-                    // "pending", which the grid below binds to.
+                    // "pending", which the grid below binds to; it is cleared first, as Refresh does.
+                    if (Database._dataSetGeneric.Tables.Contains("pending"))
+                    { Database._dataSetGeneric.Tables["pending"].Clear(); }
                     _db._dataAdapterGeneric.Fill(Database._dataSetGeneric, "pending");
 
                     this.gridDataBoundGridApproval.DataSource = Database._dataSetGeneric.Tables["pending"];
