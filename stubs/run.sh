@@ -6,6 +6,9 @@ set -e
 HERE=$(cd "$(dirname "$0")" && pwd)
 export CHECKREG_RUN=${CHECKREG_RUN:-/tmp/checkreg}
 mkdir -p "$CHECKREG_RUN"
+# The program writes dates for its SQL in the forms of the en-US culture (GetDateTimeFormats()[5] is yyyy-MM-dd);
+# Mono takes the culture from LANG.
+unset LC_ALL; export LANG=en_US.UTF-8
 if [ -z "$DISPLAY" ]; then
   export DISPLAY=:99
   if ! xdpyinfo -display :99 >/dev/null 2>&1 && [ ! -e /tmp/.X11-unix/X99 ]; then

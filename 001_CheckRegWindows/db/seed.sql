@@ -41,7 +41,7 @@ INSERT INTO CHK_REG_CHECKBOOK_ADMIN VALUES ('2000', '2099', DATE '2023-06-01', '
 INSERT INTO CHK_REG_VENDORS VALUES ('V10001', 'Acme Farms', '1 Main St', 'Tulsa', 'Oklahoma', 40, '74101', '1');
 
 -- Checks (dates at midnight): 1001 Pending, 1002 Issued, 1003 Approved (invoice not created), 1004 Void,
--- 1005 Issued for a new vendor and a new address.
+-- 1005 Issued for a new vendor and a new address, 1006 Approved (invoice created) to a new address of a vendor on file.
 INSERT INTO CHK_REG_APPLICATION_DATA (ROUTE_ID, SUPPLIER_CODE, SUPPLIER_NAME, PROJECT_NO, PROJECT_NAME, ORIGINATOR,
   MATL_CODE_COMBO_DISPLAY, WORK_ORDER_NO, WO_DESC, GRAND_TOTAL, CHECK_NO, CHECK_DATE, AGENT_ID, AGENT_NAME, PROP_STATE,
   COMMENTS, PAYMENT_TYPE, OWNER_TENANT, PAYMENT_FOR, REPORTABLE_1099, TAX_ID, TAX_STATUS, PAYMENT_METHOD,
@@ -66,10 +66,15 @@ UNION ALL SELECT 1004, 'V10001', 'Acme Farms', 'P1002', 'South Lateral', 'admin1
 UNION ALL SELECT 1005, 'NEWV01', 'Dunn Family Trust', 'P1001', 'North Loop', 'admin1', '01.200.3.44.5.6', NULL, NULL,
   500.00, '1005', DATE '2024-03-10', 'AG001', 'Fisher, Frank', 'OK', NULL, 'Easement Purchase', 'Owner', 'Easement',
   '1', '76-4444444', 'Individual', 'ROW Check', 'Standard', 'Issued', DATE '2024-03-10', NULL, 'SELSARIX',
-  '12 Pine Ln', 'Norman', 'OK', '73019', 0, 0, NULL, NULL FROM DUAL;
+  '12 Pine Ln', 'Norman', 'OK', '73019', 0, 0, NULL, NULL FROM DUAL
+UNION ALL SELECT 1006, 'V10002', 'Baker Ranch', 'P1002', 'South Lateral', 'admin1', '01.200.3.44.5.7', NULL, NULL, 310.00,
+  '1006', DATE '2024-03-15', 'AG002', 'Green, Grace', 'TX', NULL, 'Easement Purchase', 'Tenant', 'Easement', '0',
+  '74-2222222', 'Individual', 'ROW Check', 'Standard', 'Approved', DATE '2024-03-15', '1', 'Enterprise', '40 Ash Dr',
+  'Waco', 'TX', '76701', 1, 0, 'Baker, Bob', DATE '2024-03-16' FROM DUAL;
 
 INSERT INTO CHK_REG_APPROVAL VALUES (1001, NULL, NULL, NULL, 'pending', NULL, 'Check entered', TIMESTAMP '2024-02-01 09:00:00', 'admin1');
 INSERT INTO CHK_REG_APPROVAL VALUES (1002, NULL, NULL, NULL, 'Issued', NULL, 'Check issued', TIMESTAMP '2024-02-10 09:00:00', 'admin1');
 INSERT INTO CHK_REG_APPROVAL VALUES (1003, 'Bob', 'Baker', 'approver1@corp.example', 'Approved', TIMESTAMP '2024-03-02 10:00:00', 'Approved', TIMESTAMP '2024-03-02 10:00:00', 'approver1');
 INSERT INTO CHK_REG_APPROVAL VALUES (1004, 'Bob', 'Baker', 'approver1@corp.example', 'Void', TIMESTAMP '2024-03-06 10:00:00', 'Wrong payee', TIMESTAMP '2024-03-06 10:00:00', 'approver1');
 INSERT INTO CHK_REG_APPROVAL VALUES (1005, NULL, NULL, NULL, 'Issued', NULL, 'Check issued', TIMESTAMP '2024-03-10 09:00:00', 'admin1');
+INSERT INTO CHK_REG_APPROVAL VALUES (1006, 'Bob', 'Baker', 'approver1@corp.example', 'Approved', TIMESTAMP '2024-03-16 10:00:00', 'Approved', TIMESTAMP '2024-03-16 10:00:00', 'approver1');

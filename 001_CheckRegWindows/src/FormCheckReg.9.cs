@@ -786,8 +786,9 @@ namespace CheckReg_Windows
                     case 1:
                         {
                             // The register and AP data sets are rejected without refreshing any
-                            // grid.
+                            // grid; the bound boxes are refreshed to show the restored values.
                             _dataSet.RejectChanges();
+                            ((CurrencyManager)this.BindingContext[_dataSet.Tables["CHK_REG_APPLICATION_DATA"]]).Refresh();
                         }
                         break;
                     case 2:
@@ -836,12 +837,21 @@ namespace CheckReg_Windows
                             {
                                 case 0:
                                     {
-                                        this.dataSet_AP.RejectChanges();
+                                        _dataSet.Tables["invoices"].RejectChanges();
+                                        gridControlInvoices.ResetVolatileData();
+                                        gridControlInvoices.Refresh();
                                     }
                                     break;
                                 case 1:
                                     {
-                                        this.dataSet_Vendors.RejectChanges();
+                                        this.dataSet_NewVendors.RejectChanges();
+                                    }
+                                    break;
+                                case 2:
+                                    {
+                                        _dataSet.Tables["addresses"].RejectChanges();
+                                        gridControlAddresses.ResetVolatileData();
+                                        gridControlAddresses.Refresh();
                                     }
                                     break;
                             }

@@ -280,9 +280,8 @@ namespace CheckReg_Windows
 
         /// <summary>
         /// Rebuilds AGENT_NAME as "last, first" for every sequence number in _alChangedAgentsRows,
-        /// for example AGENT_LNAME "Doe" and AGENT_FNAME "Jane" give "Doe, Jane". Each entry must
-        /// match at least one CHK_REG_AGENTS row; with no match, dRows[0] throws and the save is
-        /// abandoned.
+        /// for example AGENT_LNAME "Doe" and AGENT_FNAME "Jane" give "Doe, Jane". An entry whose row
+        /// was deleted since is skipped.
         /// </summary>
         private void HandleAgentDisplayNames()
         {
@@ -295,6 +294,7 @@ namespace CheckReg_Windows
                 // The key is pasted straight into the filter expression, so it has to be a value
                 // the expression parser accepts as a number.
                 DataRow[] dRows = Database._dataSetAgents.Tables["CHK_REG_AGENTS"].Select("SEQUENCE_NO = " + rowChanged.ToString());
+                if (dRows.Length == 0) continue;
                 string firstName = dRows[0]["AGENT_FNAME"].ToString();
                 string lastName = dRows[0]["AGENT_LNAME"].ToString();
                 string displayName = lastName + ", " + firstName;

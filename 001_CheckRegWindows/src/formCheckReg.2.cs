@@ -150,6 +150,8 @@ namespace CheckReg_Windows
                     }
                 }
             }
+            // the boxes of the looked-up values read back what was written to the row
+            if (!Reset) foreach (Control c in new Control[] { textBoxProjectID, textBoxProjectName, textBoxGLCode, textBoxVendorName, textBoxVendorNum, textBoxWorkOrderNum, textBoxWO_Desc }) foreach (Binding b in c.DataBindings) b.ReadValue();
         }
         /// <summary>
         /// Edits while the form first loads are ignored, so loading data does not mark the record

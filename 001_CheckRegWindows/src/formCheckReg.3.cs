@@ -483,7 +483,7 @@ namespace CheckReg_Windows
 			dropDownListAgents.DisplayMember = "AGENT_NAME";
 			dropDownListAgents.ValueMember = "AGENT_ID";
 
-			listBoxAgents.DataSource = _dataSet.Tables["CHK_REG_AGENTS"];
+			listBoxAgents.DataSource = new DataView(_dataSet.Tables["CHK_REG_AGENTS"]);
 			listBoxAgents.DisplayMember = "AGENT_NAME";
 			listBoxAgents.ValueMember = "AGENT_ID";
 

@@ -203,6 +203,8 @@ namespace CheckReg_Windows
             {
                 try
                 {
+                    foreach (DataRow drInvoice in _dataSet.Tables["invoices"].Select("", "", DataViewRowState.ModifiedCurrent))
+                        Publics.RouteIDsUpdated.Add(drInvoice["ROUTE_ID"]);
                     oracleDataAdapterInvoices.Update(_dataSet, "invoices");
                     LoadInvoiceData();
                     RecordHistoryAP("Invoice");
@@ -222,6 +224,8 @@ namespace CheckReg_Windows
             {
                 try
                 {
+                    foreach (DataRow drAddress in _dataSet.Tables["addresses"].Select("", "", DataViewRowState.ModifiedCurrent))
+                        Publics.RouteIDsUpdated.Add(drAddress["ROUTE_ID"]);
                     oracleDataAdapter_Addresses.Update(_dataSet, "addresses");
                     RecordHistoryAP("Address");
                     LoadNewAddresses();

@@ -879,6 +879,7 @@ namespace CheckReg_Windows
             this.labelAgent.AutoSize = true;
             this.labelAgent.Location = new System.Drawing.Point(380, 22);
             this.labelAgent.Name = "labelAgent";
+            this.labelAgent.ForeColor = System.Drawing.Color.Red;
             this.labelAgent.Text = "Agent";
             // 
             // dropDownListAgents
@@ -962,6 +963,7 @@ namespace CheckReg_Windows
             this.labelSSN.AutoSize = true;
             this.labelSSN.Location = new System.Drawing.Point(8, 22);
             this.labelSSN.Name = "labelSSN";
+            this.labelSSN.ForeColor = System.Drawing.Color.Red;
             this.labelSSN.Text = "Vendor #";
             // 
             // textBoxVendorNum
@@ -995,6 +997,7 @@ namespace CheckReg_Windows
             this.labelPaidTo.AutoSize = true;
             this.labelPaidTo.Location = new System.Drawing.Point(8, 48);
             this.labelPaidTo.Name = "labelPaidTo";
+            this.labelPaidTo.ForeColor = System.Drawing.Color.Red;
             this.labelPaidTo.Text = "Vendor Name";
             // 
             // textBoxVendorName
@@ -1047,6 +1050,7 @@ namespace CheckReg_Windows
             // 
             this.listBoxPaymentType.Location = new System.Drawing.Point(90, 122);
             this.listBoxPaymentType.Name = "listBoxPaymentType";
+            this.listBoxPaymentType.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
             this.listBoxPaymentType.Size = new System.Drawing.Size(230, 69);
             // 
             // groupBoxPayeeAddress
@@ -1162,6 +1166,7 @@ namespace CheckReg_Windows
             this.labelOwnerTenant.AutoSize = true;
             this.labelOwnerTenant.Location = new System.Drawing.Point(8, 128);
             this.labelOwnerTenant.Name = "labelOwnerTenant";
+            this.labelOwnerTenant.ForeColor = System.Drawing.Color.Red;
             this.labelOwnerTenant.Text = "Owner/Tenant";
             // 
             // dropDownListOwnerTenant
@@ -1205,6 +1210,7 @@ namespace CheckReg_Windows
             this.labelCheckNo.AutoSize = true;
             this.labelCheckNo.Location = new System.Drawing.Point(8, 22);
             this.labelCheckNo.Name = "labelCheckNo";
+            this.labelCheckNo.ForeColor = System.Drawing.Color.Red;
             this.labelCheckNo.Text = "Check #";
             // 
             // textBoxCheckNum
@@ -1219,6 +1225,7 @@ namespace CheckReg_Windows
             this.labelCheckDate.AutoSize = true;
             this.labelCheckDate.Location = new System.Drawing.Point(8, 48);
             this.labelCheckDate.Name = "labelCheckDate";
+            this.labelCheckDate.ForeColor = System.Drawing.Color.Red;
             this.labelCheckDate.Text = "Check Date";
             // 
             // dateTimePickerAdvCheckDate
@@ -1236,6 +1243,7 @@ namespace CheckReg_Windows
             this.labelAmount.AutoSize = true;
             this.labelAmount.Location = new System.Drawing.Point(8, 74);
             this.labelAmount.Name = "labelAmount";
+            this.labelAmount.ForeColor = System.Drawing.Color.Red;
             this.labelAmount.Text = "Amount";
             // 
             // textBoxAmount
@@ -1262,6 +1270,7 @@ namespace CheckReg_Windows
             this.labelPayMethod.AutoSize = true;
             this.labelPayMethod.Location = new System.Drawing.Point(8, 22);
             this.labelPayMethod.Name = "labelPayMethod";
+            this.labelPayMethod.ForeColor = System.Drawing.Color.Red;
             this.labelPayMethod.Text = "Pay Method";
             // 
             // dropDownListPayMethod
@@ -1277,6 +1286,7 @@ namespace CheckReg_Windows
             this.labelAuthBy.AutoSize = true;
             this.labelAuthBy.Location = new System.Drawing.Point(8, 48);
             this.labelAuthBy.Name = "labelAuthBy";
+            this.labelAuthBy.ForeColor = System.Drawing.Color.Red;
             this.labelAuthBy.Text = "Authorized By";
             // 
             // textBoxAuthBy
@@ -1423,6 +1433,7 @@ namespace CheckReg_Windows
             this.labelGLCode.AutoSize = true;
             this.labelGLCode.Location = new System.Drawing.Point(8, 22);
             this.labelGLCode.Name = "labelGLCode";
+            this.labelGLCode.ForeColor = System.Drawing.Color.Red;
             this.labelGLCode.Text = "GL Code";
             // 
             // textBoxGLCode
@@ -1559,6 +1570,7 @@ namespace CheckReg_Windows
             // 
             this.listBoxROWDocType.Location = new System.Drawing.Point(90, 96);
             this.listBoxROWDocType.Name = "listBoxROWDocType";
+            this.listBoxROWDocType.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
             this.listBoxROWDocType.Size = new System.Drawing.Size(230, 43);
             // 
             // groupBoxDocsPending
@@ -1590,6 +1602,7 @@ namespace CheckReg_Windows
             // 
             this.listBoxDocsPending.Location = new System.Drawing.Point(8, 44);
             this.listBoxDocsPending.Name = "listBoxDocsPending";
+            this.listBoxDocsPending.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
             this.listBoxDocsPending.Size = new System.Drawing.Size(312, 43);
             // 
             // groupBoxPropertyInfo
@@ -1815,6 +1828,7 @@ namespace CheckReg_Windows
             this.label1099.AutoSize = true;
             this.label1099.Location = new System.Drawing.Point(8, 100);
             this.label1099.Name = "label1099";
+            this.label1099.ForeColor = System.Drawing.Color.Red;
             this.label1099.Text = "1099 Reportable";
             // 
             // radioButtonAdv1099ReportableYes

@@ -472,11 +472,10 @@ namespace CheckReg_Windows
 
         private void NewVendor_RowChanging(object sender, DataRowChangeEventArgs e)
         {
-            if (e.Action == DataRowAction.Change)
+            if (e.Action == DataRowAction.Change && !CommonProperties.RouteIDsUpdated.Contains(e.Row["ROUTE_ID"]))
             {
                 DataRow row = e.Row;
-                // RowChanging fires on every column edit, so the same ROUTE_ID can be added many
-                // times. Anything that reads RouteIDsUpdated must accept duplicates.
+                // RowChanging fires on every column edit, so a ROUTE_ID is added only the first time.
                 CommonProperties.RouteIDsUpdated.Add(row["ROUTE_ID"]);
             }
         }

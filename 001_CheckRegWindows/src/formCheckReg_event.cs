@@ -828,7 +828,7 @@ namespace CheckReg_Windows
             // them.
             dateTimePickerAdvSearchDate.IsNullDate = true;
             dateTimePickerAdvMaxSearchDate.IsNullDate = true;
-            listBoxSuppliers.ClearSelected();
+            listBoxSuppliers.Items.Clear();
             listBoxAgents.ClearSelected();
             listBoxCheckStatus.ClearSelected();
             // The results table is cleared rather than removed, so any grid bound to it keeps its

@@ -245,8 +245,6 @@ namespace Syncfusion.Windows.Forms.Grid
         private readonly GridCurrentCell _currentCell;
         // the editing control holds the cell's value, so a change of its text is the user's
         private bool _bEditShown;
-        // the user changed the current cell's content in this edit
-        internal bool CellEdited;
 
         public event GridCellClickEventHandler CellClick;
         public event EventHandler CurrentCellChanged;
@@ -298,7 +296,6 @@ namespace Syncfusion.Windows.Forms.Grid
             Dgv.CellEndEdit += delegate
             {
                 _bEditShown = false;
-                CellEdited = false;
             };
             Dgv.MouseDown += delegate(object s, MouseEventArgs e) { OnMouseDown(e); };
             Dgv.Click += delegate(object s, EventArgs e) { OnClick(e); };
@@ -325,7 +322,6 @@ namespace Syncfusion.Windows.Forms.Grid
         {
             if (!_bEditShown)
                 return;
-            CellEdited = true;
             OnCellEdited();
         }
 

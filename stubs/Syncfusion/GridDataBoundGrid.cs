@@ -139,15 +139,17 @@ namespace Syncfusion.Windows.Forms.Grid
             _gridBoundColumns.Changed = delegate { _bRebind = true; };
             Dgv.AutoGenerateColumns = false;
             Dgv.DataBindingComplete += delegate { ApplyModel(); };
-            Dgv.CellValidating += delegate(object s, DataGridViewCellValidatingEventArgs e)
-            {
-                // an edited cell is about to be left: the handler may keep the user in it
-                if (!CellEdited || CurrentCellChanging == null)
-                    return;
-                CancelEventArgs args = new CancelEventArgs();
+            // the user starts to change the current cell's content: the handler may refuse it
+            Dgv.CellBeginEdit += delegate(object s, DataGridViewCellCancelEventArgs e) { e.Cancel = !ChangeAllowed(); };
+        }
+
+        // raises CurrentCellChanging; false when the handler cancelled the change
+        private bool ChangeAllowed()
+        {
+            CancelEventArgs args = new CancelEventArgs();
+            if (CurrentCellChanging != null)
                 CurrentCellChanging(this, args);
-                e.Cancel = args.Cancel;
-            };
+            return !args.Cancel;
         }
 
         public object DataSource
@@ -200,9 +202,11 @@ namespace Syncfusion.Windows.Forms.Grid
             }
         }
 
-        // the tick goes into the row first, so the CheckBoxClick handler may still undo it
+        // a tick is a change of the current cell; it goes into the row first, so the CheckBoxClick handler may still undo it
         protected override void OnCheckBoxClicked(int rowIndex, int colIndex)
         {
+            if (!ChangeAllowed())
+                return;
             DataGridViewCell cell = Dgv.Rows[rowIndex - 1].Cells[colIndex - 1];
             DataGridViewCheckBoxColumn check = (DataGridViewCheckBoxColumn)cell.OwningColumn;
             if (check.TrueValue != null)

@@ -98,6 +98,9 @@ namespace Syncfusion.Windows.Forms.Tools
             {
                 if (!page.TabVisible)
                 {
+                    // a hidden selected page leaves none selected, so the next SelectedIndex is a change
+                    if (base.SelectedTab == page)
+                        base.SelectedIndex = -1;
                     base.TabPages.Remove(page);
                     return;
                 }

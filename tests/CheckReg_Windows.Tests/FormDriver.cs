@@ -15,6 +15,8 @@ namespace CheckReg_Windows.Tests
         public readonly List<string> Messages = new List<string>();
         public readonly List<Form> Dialogs = new List<Form>();
         public string Answer = "Yes";
+        // when set, gets each modal dialog (other than message boxes) instead of having it closed
+        public Action<Form> OnDialog;
         public formCheckReg Form;
 
         public FormDriver(string user)
@@ -66,7 +68,7 @@ namespace CheckReg_Windows.Tests
                 else if (f.Modal)
                 {
                     Dialogs.Add(f);
-                    f.Close();
+                    if (OnDialog != null) OnDialog(f); else f.Close();
                 }
             }
         }
@@ -98,10 +100,23 @@ namespace CheckReg_Windows.Tests
             return (T)Form.GetType().GetField(field, All).GetValue(Form);
         }
 
+        // a field of another of the program's forms
+        public static object Get(object target, string field)
+        {
+            return target.GetType().GetField(field, All).GetValue(target);
+        }
+
+        // a user's click on a grid's cell (row and column counted as the grids do, from 1): it becomes current, then is clicked
+        public static void ClickCell(Control grid, int row, int col)
+        {
+            DataGridView dgv = (DataGridView)grid.Controls[0];
+            dgv.CurrentCell = dgv.Rows[row - 1].Cells[col - 1];
+            Call(dgv, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(col - 1, row - 1, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+        }
+
         public void Dispose()
         {
-            timer.Stop();
-            timer.Dispose();
+            // the timer still answers the unsaved-changes prompt that closing may show
             if (Form != null && !Form.IsDisposed)
             {
                 Answer = "No";
@@ -109,6 +124,8 @@ namespace CheckReg_Windows.Tests
                 Pump();
                 Form.Dispose();
             }
+            timer.Stop();
+            timer.Dispose();
         }
     }
 }

@@ -25,6 +25,30 @@ namespace CheckReg_Windows.Tests
             }
         }
 
+        [Fact, Trait("User", "approver1")]
+        public void ApproverAlsoSeesApproval_WithTheCheckFormReadOnly()
+        {
+            using (FormDriver d = new FormDriver("approver1"))
+            {
+                d.Open();
+                Assert.Equal(new string[0], d.Messages.ToArray());
+                Assert.Equal(new[] { true, true, false, true, true, false }, VisibleTabs(d));
+                Assert.True(d.Get<System.Windows.Forms.TextBox>("textBoxVendorName").ReadOnly);
+            }
+        }
+
+        [Fact, Trait("User", "apclerk1")]
+        public void APClerkSeesOnlyTheAPTab()
+        {
+            using (FormDriver d = new FormDriver("apclerk1"))
+            {
+                d.Open();
+                Assert.Equal(new string[0], d.Messages.ToArray());
+                Assert.Equal(new[] { false, false, false, false, false, true }, VisibleTabs(d));
+                Assert.Equal(5, d.Get<TabControlAdv>("tabControlMain").SelectedIndex);
+            }
+        }
+
         [Fact, Trait("User", "outsider1")]
         public void UserWithoutSecurityRowIsRefused()
         {
