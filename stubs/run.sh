@@ -1,6 +1,6 @@
 #!/bin/bash
 # Starts what the program and its tests need on this machine, then runs the given command:
-# the stand-ins' services (mail sink, and those that later scripts in stubs/ add) and, where there is no
+# the stand-ins' services (mail sink, CUPS printer, MariaDB, slapd) and, where there is no
 # display, Xvfb. USER picks the seeded user the program signs in as (Environment.UserName under Mono).
 set -e
 HERE=$(cd "$(dirname "$0")" && pwd)
@@ -11,9 +11,9 @@ mkdir -p "$CHECKREG_RUN"
 unset LC_ALL; export LANG=en_US.UTF-8
 if [ -z "$DISPLAY" ]; then
   export DISPLAY=:99
-  if ! xdpyinfo -display :99 >/dev/null 2>&1 && [ ! -e /tmp/.X11-unix/X99 ]; then
-    nohup Xvfb :99 -screen 0 1280x1024x24 >> "$CHECKREG_RUN/xvfb.log" 2>&1 &
-    sleep 1
+  if ! xdpyinfo -display :99 >/dev/null 2>&1; then
+    nohup Xvfb :99 -screen 0 1280x1024x24 >> "$CHECKREG_RUN/xvfb.log" 2>&1 3>&- &
+    for i in $(seq 50); do xdpyinfo -display :99 >/dev/null 2>&1 && break; sleep 0.2; done
   fi
 fi
 # Services start without fd 3, so a lock taken around this script is not held by them.
