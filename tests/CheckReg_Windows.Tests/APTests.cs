@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OracleClient;
 using Syncfusion.Windows.Forms.Grid;
 using Syncfusion.Windows.Forms.Tools;
 using Xunit;
@@ -10,18 +9,9 @@ namespace CheckReg_Windows.Tests
     // The AP tab as apclerk1 on the seeded checks 1003 (invoice not created), 1005 (new vendor), 1006 (new address)
     public class APTests
     {
-        static object Scalar(string sql)
-        {
-            using (OracleConnection conn = new OracleConnection(Database.ConnectionString))
-            {
-                conn.Open();
-                return new OracleCommand(sql, conn).ExecuteScalar();
-            }
-        }
-
         static int History(int routeId, string notes)
         {
-            return Convert.ToInt32(Scalar("SELECT COUNT(*) FROM CHK_REG_APPROVAL WHERE ROUTE_ID = " + routeId + " AND NOTES = '" + notes + "'"));
+            return Convert.ToInt32(TestDb.Scalar("SELECT COUNT(*) FROM CHK_REG_APPROVAL WHERE ROUTE_ID = " + routeId + " AND NOTES = '" + notes + "'"));
         }
 
         // opens the program on the AP page given; Undo's question is answered OK
@@ -54,16 +44,16 @@ namespace CheckReg_Windows.Tests
                     FormDriver.ClickCell(grid, 1, 1);
                     Toolbar(d, "Save");
                     Assert.Contains("Invoice information saved.", d.Messages);
-                    Assert.Equal("1", Scalar("SELECT INVOICE_CREATED FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = 1003"));
+                    Assert.Equal("1", TestDb.Scalar("SELECT INVOICE_CREATED FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = 1003"));
                     Assert.Equal(1, History(1003, "AP created invoice"));
-                    Scalar("UPDATE CHK_REG_APPLICATION_DATA SET INVOICE_CREATED = '0' WHERE ROUTE_ID = 1003");
+                    TestDb.Scalar("UPDATE CHK_REG_APPLICATION_DATA SET INVOICE_CREATED = '0' WHERE ROUTE_ID = 1003");
                     Toolbar(d, "Refresh");
                     Assert.Equal(1003m, invoices.Rows[0]["ROUTE_ID"]);
                 }
                 finally
                 {
-                    Scalar("UPDATE CHK_REG_APPLICATION_DATA SET INVOICE_CREATED = '0' WHERE ROUTE_ID = 1003");
-                    Scalar("DELETE FROM CHK_REG_APPROVAL WHERE ROUTE_ID = 1003 AND NOTES = 'AP created invoice'");
+                    TestDb.Scalar("UPDATE CHK_REG_APPLICATION_DATA SET INVOICE_CREATED = '0' WHERE ROUTE_ID = 1003");
+                    TestDb.Scalar("DELETE FROM CHK_REG_APPROVAL WHERE ROUTE_ID = 1003 AND NOTES = 'AP created invoice'");
                 }
         }
 
@@ -84,16 +74,16 @@ namespace CheckReg_Windows.Tests
                     FormDriver.ClickCell(grid, 1, 1);
                     Toolbar(d, "Save");
                     Assert.Contains("Vendor information saved.", d.Messages);
-                    Assert.Equal("V10009 1 1", Scalar("SELECT SUPPLIER_CODE || ' ' || VENDOR_EXISTS || ' ' || ADDRESS_EXISTS FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = 1005"));
+                    Assert.Equal("V10009 1 1", TestDb.Scalar("SELECT SUPPLIER_CODE || ' ' || VENDOR_EXISTS || ' ' || ADDRESS_EXISTS FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = 1005"));
                     Assert.Equal(1, History(1005, "AP added new vendor to EMPAC"));
-                    Scalar("UPDATE CHK_REG_APPLICATION_DATA SET VENDOR_EXISTS = 0, ADDRESS_EXISTS = 0, SUPPLIER_CODE = 'NEWV01' WHERE ROUTE_ID = 1005");
+                    TestDb.Scalar("UPDATE CHK_REG_APPLICATION_DATA SET VENDOR_EXISTS = 0, ADDRESS_EXISTS = 0, SUPPLIER_CODE = 'NEWV01' WHERE ROUTE_ID = 1005");
                     Toolbar(d, "Refresh");
                     Assert.Equal("NEWV01", grid[1, 2].CellValue.ToString());
                 }
                 finally
                 {
-                    Scalar("UPDATE CHK_REG_APPLICATION_DATA SET VENDOR_EXISTS = 0, ADDRESS_EXISTS = 0, SUPPLIER_CODE = 'NEWV01' WHERE ROUTE_ID = 1005");
-                    Scalar("DELETE FROM CHK_REG_APPROVAL WHERE ROUTE_ID = 1005 AND NOTES = 'AP added new vendor to EMPAC'");
+                    TestDb.Scalar("UPDATE CHK_REG_APPLICATION_DATA SET VENDOR_EXISTS = 0, ADDRESS_EXISTS = 0, SUPPLIER_CODE = 'NEWV01' WHERE ROUTE_ID = 1005");
+                    TestDb.Scalar("DELETE FROM CHK_REG_APPROVAL WHERE ROUTE_ID = 1005 AND NOTES = 'AP added new vendor to EMPAC'");
                 }
         }
 
@@ -111,16 +101,16 @@ namespace CheckReg_Windows.Tests
                     FormDriver.ClickCell(grid, 1, 1);
                     Toolbar(d, "Save");
                     Assert.Contains("New Address information saved.", d.Messages);
-                    Assert.Equal("1", Scalar("SELECT ADDRESS_EXISTS FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = 1006").ToString());
+                    Assert.Equal("1", TestDb.Scalar("SELECT ADDRESS_EXISTS FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = 1006").ToString());
                     Assert.Equal(1, History(1006, "AP added new vendor address"));
-                    Scalar("UPDATE CHK_REG_APPLICATION_DATA SET ADDRESS_EXISTS = 0 WHERE ROUTE_ID = 1006");
+                    TestDb.Scalar("UPDATE CHK_REG_APPLICATION_DATA SET ADDRESS_EXISTS = 0 WHERE ROUTE_ID = 1006");
                     Toolbar(d, "Refresh");
                     Assert.Equal(1006m, addresses.Rows[0]["ROUTE_ID"]);
                 }
                 finally
                 {
-                    Scalar("UPDATE CHK_REG_APPLICATION_DATA SET ADDRESS_EXISTS = 0 WHERE ROUTE_ID = 1006");
-                    Scalar("DELETE FROM CHK_REG_APPROVAL WHERE ROUTE_ID = 1006 AND NOTES = 'AP added new vendor address'");
+                    TestDb.Scalar("UPDATE CHK_REG_APPLICATION_DATA SET ADDRESS_EXISTS = 0 WHERE ROUTE_ID = 1006");
+                    TestDb.Scalar("DELETE FROM CHK_REG_APPROVAL WHERE ROUTE_ID = 1006 AND NOTES = 'AP added new vendor address'");
                 }
         }
     }

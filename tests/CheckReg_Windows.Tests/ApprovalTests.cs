@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OracleClient;
 using System.Windows.Forms;
 using Syncfusion.Windows.Forms.Grid;
 using Syncfusion.Windows.Forms.Tools;
@@ -14,20 +13,9 @@ namespace CheckReg_Windows.Tests
         readonly int routeId = new Random().Next(9000000, 9999999);
         readonly FormDriver d = new FormDriver("approver1");
 
-        static object Scalar(string sql, int routeId)
-        {
-            using (OracleConnection conn = new OracleConnection(Database.ConnectionString))
-            {
-                conn.Open();
-                OracleCommand cmd = new OracleCommand(sql, conn);
-                cmd.Parameters.AddWithValue("routeId", routeId);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         void AddIssuedCheck()
         {
-            Scalar("INSERT INTO CHK_REG_APPLICATION_DATA (ROUTE_ID, SUPPLIER_CODE, SUPPLIER_NAME, GRAND_TOTAL, CHECK_NO, CHECK_DATE, " +
+            TestDb.Scalar("INSERT INTO CHK_REG_APPLICATION_DATA (ROUTE_ID, SUPPLIER_CODE, SUPPLIER_NAME, GRAND_TOTAL, CHECK_NO, CHECK_DATE, " +
                 "CHECK_STATUS, PAYMENT_METHOD, CHECK_AUTHORIZATION_TYPE, COMPANY, ORIGINATOR) SELECT :routeId, SUPPLIER_CODE, SUPPLIER_NAME, " +
                 "GRAND_TOTAL, CHECK_NO, CHECK_DATE, CHECK_STATUS, PAYMENT_METHOD, CHECK_AUTHORIZATION_TYPE, COMPANY, ORIGINATOR " +
                 "FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = 1002", routeId);
@@ -36,8 +24,8 @@ namespace CheckReg_Windows.Tests
         public void Dispose()
         {
             d.Dispose();
-            Scalar("DELETE FROM CHK_REG_APPROVAL WHERE ROUTE_ID = :routeId", routeId);
-            Scalar("DELETE FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", routeId);
+            TestDb.Scalar("DELETE FROM CHK_REG_APPROVAL WHERE ROUTE_ID = :routeId", routeId);
+            TestDb.Scalar("DELETE FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", routeId);
         }
 
         int TimesListed()
@@ -95,8 +83,8 @@ namespace CheckReg_Windows.Tests
             long mark = MailSink.Mark();
             d.Call("buttonApproval_Click", null, EventArgs.Empty);
             Assert.Equal(new[] { "The approval status has been updated." }, d.Messages.ToArray());
-            Assert.Equal(status + " Bob Baker", Scalar("SELECT CHECK_STATUS || ' ' || APPROVED_BY FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", routeId));
-            Assert.Equal(status + " note " + routeId + " approver1@corp.example", Scalar("SELECT APPROVAL_STATUS || ' ' || NOTES || ' ' || APPROVER_EMAIL FROM CHK_REG_APPROVAL WHERE ROUTE_ID = :routeId", routeId));
+            Assert.Equal(status + " Bob Baker", TestDb.Scalar("SELECT CHECK_STATUS || ' ' || APPROVED_BY FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", routeId));
+            Assert.Equal(status + " note " + routeId + " approver1@corp.example", TestDb.Scalar("SELECT APPROVAL_STATUS || ' ' || NOTES || ' ' || APPROVER_EMAIL FROM CHK_REG_APPROVAL WHERE ROUTE_ID = :routeId", routeId));
             Assert.True(MailSink.Received(mark, "A check was processed by an approver", "by approver1"));
             Assert.Equal(4, d.Get<TabControlAdv>("tabControlMain").SelectedIndex);
             Assert.Equal(0, TimesListed());

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using MySqlConnector;
 using Syncfusion.Windows.Forms.Tools;
 using Xunit;
 
@@ -70,22 +69,11 @@ namespace CheckReg_Windows.Tests
             d.Get<DateTimePickerAdv>("dateTimePickerAdvCheckDate").Value = DateTime.Today;
         }
 
-        static object Scalar(string sql, int routeId)
-        {
-            using (MySqlConnection c = new MySqlConnection("Server=localhost;Port=3307;Database=checkreg;User ID=checkreg;Password=checkreg"))
-            {
-                c.Open();
-                MySqlCommand cmd = new MySqlCommand(sql, c);
-                cmd.Parameters.AddWithValue("@id", routeId);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         // removes a check a test saved, with its history
         static void Drop(int routeId)
         {
-            Scalar("DELETE FROM CHK_REG_APPROVAL WHERE ROUTE_ID = @id", routeId);
-            Scalar("DELETE FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = @id", routeId);
+            TestDb.Scalar("DELETE FROM CHK_REG_APPROVAL WHERE ROUTE_ID = :routeId", routeId);
+            TestDb.Scalar("DELETE FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", routeId);
         }
 
         [Fact]
@@ -97,7 +85,7 @@ namespace CheckReg_Windows.Tests
                 Assert.Equal(1, d.Get<DataSet>("_dataSet").Tables["CHK_REG_APPLICATION_DATA"].Rows.Count);
                 Assert.Equal("Pending", Row(d)["CHECK_STATUS"]);
                 Assert.Equal(CommonProperties.Route_ID.ToString(), d.Get<TextBox>("textBoxRouteID").Text);
-                Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = @id", CommonProperties.Route_ID)));
+                Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", CommonProperties.Route_ID)));
                 Assert.True(d.Get<ToolStripButton>("toolStripButtonSubmit").Enabled);
             }
         }
@@ -243,15 +231,15 @@ namespace CheckReg_Windows.Tests
                     Box<TextBox>(d, "textBoxNotes", "first note " + id);
                     d.Call("toolStripButtonSave_Click", null, EventArgs.Empty);
                     Assert.Equal("Save was Successfull.", d.Messages[d.Messages.Count - 1]);
-                    Assert.Equal("Baker Ranch", Scalar("SELECT SUPPLIER_NAME FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = @id", id));
-                    Assert.Equal("Pending", Scalar("SELECT CHECK_STATUS FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = @id", id));
-                    Assert.Equal("first note " + id, Scalar("SELECT NOTES FROM CHK_REG_APPROVAL WHERE ROUTE_ID = @id", id));
+                    Assert.Equal("Baker Ranch", TestDb.Scalar("SELECT SUPPLIER_NAME FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", id));
+                    Assert.Equal("Pending", TestDb.Scalar("SELECT CHECK_STATUS FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", id));
+                    Assert.Equal("first note " + id, TestDb.Scalar("SELECT NOTES FROM CHK_REG_APPROVAL WHERE ROUTE_ID = :routeId", id));
 
                     Type(d, "textBoxCheckNum", "4712");
                     d.Call("saveToolStripMenuItem_Click", null, EventArgs.Empty);
                     Assert.Equal("Save was Successfull.", d.Messages[d.Messages.Count - 1]);
-                    Assert.Equal("4712", Scalar("SELECT CHECK_NO FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = @id", id));
-                    Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM CHK_REG_APPROVAL WHERE ROUTE_ID = @id", id)));
+                    Assert.Equal("4712", TestDb.Scalar("SELECT CHECK_NO FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", id));
+                    Assert.Equal(2L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM CHK_REG_APPROVAL WHERE ROUTE_ID = :routeId", id)));
                 }
                 finally { Drop(id); }
             }
@@ -273,12 +261,12 @@ namespace CheckReg_Windows.Tests
                     d.Messages.Clear();
                     d.Call("toolStripButtonSubmit_Click", null, EventArgs.Empty);
                     Assert.Equal(new[] { "60000 exceeds the authorized amount" }, d.Messages.ToArray());
-                    Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = @id", id)));
+                    Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", id)));
 
                     Box<CurrencyTextBox>(d, "textBoxAmount", "1234");
                     d.Call("toolStripButtonSubmit_Click", null, EventArgs.Empty);
                     Assert.Equal("Check submitted for approval.", d.Messages[d.Messages.Count - 1]);
-                    Assert.Equal("Issued", Scalar("SELECT CHECK_STATUS FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = @id", id));
+                    Assert.Equal("Issued", TestDb.Scalar("SELECT CHECK_STATUS FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", id));
                     Assert.True(MailSink.Received("Check request " + id + " awaits your approval", "approver1@corp.example"));
                     Assert.True(MailSink.Received("Your check request was submitted for approval.", "admin1@corp.example"));
                 }
@@ -319,7 +307,7 @@ namespace CheckReg_Windows.Tests
                 d.Call("exitToolStripMenuItem_Click", null, EventArgs.Empty);
                 FormDriver.Pump();
                 Assert.Contains("Do you wish to save changes?", d.Messages);
-                Assert.Equal("77", Scalar("SELECT CHECK_NO FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = @id", id));
+                Assert.Equal("77", TestDb.Scalar("SELECT CHECK_NO FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", id));
             }
             finally { Drop(id); d.Dispose(); }
         }

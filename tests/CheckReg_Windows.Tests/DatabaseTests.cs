@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OracleClient;
 using CheckReg_Windows.dataSet_NewVendorsTableAdapters;
 using Xunit;
 
@@ -9,15 +8,6 @@ namespace CheckReg_Windows.Tests
     // The data layer against the MariaDB of stubs/mariadb.sh and its seed (001_CheckRegWindows/db)
     public class DatabaseTests
     {
-        static void Execute(string sql)
-        {
-            using (OracleConnection conn = new OracleConnection(Database.ConnectionString))
-            {
-                conn.Open();
-                new OracleCommand(sql, conn).ExecuteNonQuery();
-            }
-        }
-
         [Fact]
         public void GenericAdapter_FillsTheIssuedChecksForApproval()
         {
@@ -49,7 +39,7 @@ namespace CheckReg_Windows.Tests
                 Assert.Equal(12.5m, row.GRAND_TOTAL);
                 Assert.Equal("Standard", row.CHECK_AUTHORIZATION_TYPE);
             }
-            finally { Execute("DELETE FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = 9001"); }
+            finally { TestDb.Scalar("DELETE FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = 9001"); }
         }
 
         [Fact]
@@ -67,7 +57,7 @@ namespace CheckReg_Windows.Tests
                 Assert.Equal(1, adapter.Update(newVendors.CHK_REG_APPLICATION_DATA));
                 Assert.Equal(0, adapter.Fill(newVendors.CHK_REG_APPLICATION_DATA));
             }
-            finally { Execute("UPDATE CHK_REG_APPLICATION_DATA SET VENDOR_EXISTS = 0, SUPPLIER_CODE = 'NEWV01' WHERE ROUTE_ID = 1005"); }
+            finally { TestDb.Scalar("UPDATE CHK_REG_APPLICATION_DATA SET VENDOR_EXISTS = 0, SUPPLIER_CODE = 'NEWV01' WHERE ROUTE_ID = 1005"); }
         }
     }
 }
