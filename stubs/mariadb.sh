@@ -1,5 +1,5 @@
 #!/bin/bash
-# Stand-in for the Oracle server: Debian's MariaDB in sql_mode=ORACLE on localhost:3307, with its own data
+# Stand-in for the Oracle server: Debian's MariaDB in sql_mode=ORACLE on localhost:3307 (EMPTY_STRING_IS_NULL: as in Oracle, '' is NULL), with its own data
 # directory under $CHECKREG_RUN. Database, user and password are "checkreg". The program's schema and seed
 # (001_CheckRegWindows/db) and the other systems' objects (stubs/db) are loaded when the database is new,
 # or again on demand with "mariadb.sh reload". TO_DATE, which the program's SQL takes from Oracle, is
@@ -13,7 +13,7 @@ if ! mysqladmin -uroot -S "$SOCK" ping >/dev/null 2>&1; then
   [ -d "$D/data/mysql" ] || mariadb-install-db --user="$(id -un)" --datadir="$D/data" \
     --auth-root-authentication-method=normal --skip-test-db >> "$D/install.log" 2>&1 || exit 1
   nohup /usr/sbin/mariadbd --no-defaults --user="$(id -un)" --datadir="$D/data" --socket="$SOCK" \
-    --port=3307 --bind-address=127.0.0.1 --pid-file="$D/mariadbd.pid" --sql-mode=ORACLE \
+    --port=3307 --bind-address=127.0.0.1 --pid-file="$D/mariadbd.pid" --sql-mode=ORACLE,EMPTY_STRING_IS_NULL \
     --character-set-server=utf8mb4 >> "$D/mariadbd.log" 2>&1 &
   for i in $(seq 100); do mysqladmin -uroot -S "$SOCK" ping >/dev/null 2>&1 && break; sleep 0.3; done
   mysqladmin -uroot -S "$SOCK" ping >/dev/null 2>&1 || { echo "mariadb did not start" >&2; exit 1; }

@@ -40,7 +40,7 @@ INSERT INTO CHK_REG_CHECKBOOK_ADMIN VALUES ('2000', '2099', DATE '2023-06-01', '
 
 INSERT INTO CHK_REG_VENDORS VALUES ('V10001', 'Acme Farms', '1 Main St', 'Tulsa', 'Oklahoma', 40, '74101', '1');
 
--- Checks (dates at midnight): 1001 Pending, 1002 Issued, 1003 Approved (invoice not created), 1004 Void,
+-- Checks (dates at midnight): 1001 Pending, 1002 Issued, 1003 Approved Emergency (invoice not created), 1004 Void,
 -- 1005 Issued for a new vendor and a new address, 1006 Approved (invoice created) to a new address of a vendor on file.
 INSERT INTO CHK_REG_APPLICATION_DATA (ROUTE_ID, SUPPLIER_CODE, SUPPLIER_NAME, PROJECT_NO, PROJECT_NAME, ORIGINATOR,
   MATL_CODE_COMBO_DISPLAY, WORK_ORDER_NO, WO_DESC, GRAND_TOTAL, CHECK_NO, CHECK_DATE, AGENT_ID, AGENT_NAME, PROP_STATE,
@@ -56,8 +56,8 @@ UNION ALL SELECT 1002, 'V10002', 'Baker Ranch', 'P1002', 'South Lateral', 'admin
   'Tenant', 'Easement', '0', '74-2222222', 'Individual', 'ROW Check', 'Standard', 'Issued', DATE '2024-02-10', NULL,
   'Enterprise', '9 Elm Rd', 'Austin', 'TX', '73301', 1, 1, NULL, DATE '2024-02-12' FROM DUAL
 UNION ALL SELECT 1003, 'V10003', 'Cole Land Co', 'P1001', 'North Loop', 'admin1', '01.200.3.44.5.6', NULL, NULL, 75.25,
-  '1003', DATE '2024-03-01', 'AG001', 'Fisher, Frank', 'OK', NULL, 'Crop Damage', 'Owner', 'Crop damage', '1',
-  '75-3333333', 'Corporation', 'ROW Check', 'Standard', 'Approved', DATE '2024-03-01', '0', 'SELSARIX', '5 Oak Ave',
+  '1003', DATE '2024-03-01', 'AG001', 'Fisher, Frank', 'OK', 'Paid on the day', 'Crop Damage', 'Owner', 'Crop damage', '1',
+  '75-3333333', 'Individual', 'ROW Check', 'Emergency', 'Approved', DATE '2024-03-01', '0', 'SELSARIX', '5 Oak Ave',
   'Enid', 'OK', '73701', 1, 1, 'Baker, Bob', DATE '2024-03-02' FROM DUAL
 UNION ALL SELECT 1004, 'V10001', 'Acme Farms', 'P1002', 'South Lateral', 'admin1', '01.200.3.44.5.7', NULL, NULL, 99.00,
   '1004', DATE '2024-03-05', 'AG002', 'Green, Grace', 'TX', 'Wrong payee', 'Crop Damage', 'Owner', 'Crop damage', '0',

@@ -548,20 +548,8 @@ namespace CheckReg_Windows
         // Refresh reloads only data that is already loaded. A first load must come from elsewhere.
         if (_dataSet.Tables.Contains("CHK_REG_APPLICATION_DATA"))
         {
-          // Bindings are cleared before the table is removed so no control stays bound to the
-          // discarded table.
-          ClearBindings();
-          _dataSet.Tables.Remove("CHK_REG_APPLICATION_DATA");
-
-          oracleDataAdapter_AppData = new OracleDataAdapter(sql, oracleConnection1);
-          this.oracleDataAdapter_AppData.Fill(this._dataSet, "CHK_REG_APPLICATION_DATA");
-
-          // _bRebinding is raised during rebinding so handlers can tell programmatic changes from
-          // user edits. An exception during rebinding leaves it true.
-          _bRebinding = true;
-          BindAppDataControls();
-          RebindListsWithSourcesSet();
-          _bRebinding = false;
+          // The record is opened again, so the boxes that opening sets by hand show the stored values too.
+          OpenCheckRecord();
         } // if ( _dataSet.Tables.Contains("CHK_REG_APPLICATION_DATA") )
         else
           MessageBox.Show("No data is loaded.");

@@ -23,6 +23,8 @@ namespace CheckReg_Windows
 		{
 			try
 			{
+				// Every way of opening marks the load, so the boxes it fills are not taken for edits.
+				_b1stLoad = true;
 				string strSQL = "SELECT * FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = " + CommonProperties.Route_ID;
 
 				// load the remaining data into the dataset.
@@ -30,8 +32,10 @@ namespace CheckReg_Windows
 				{
 					// Bindings still point at the old table, so they are cleared before it is
 					// removed and filled again; any binding left behind would keep showing the
-					// discarded rows.
+					// discarded rows. Under Mono a cleared binding still writes into its box (when
+					// the box is first shown), so the old table is emptied as well.
 					ClearBindings();
+					_dataSet.Tables["CHK_REG_APPLICATION_DATA"].Clear();
 					_dataSet.Tables.Remove("CHK_REG_APPLICATION_DATA");
 					oracleDataAdapter_AppData = new OracleDataAdapter(strSQL, oracleConnection1);
 					oracleDataAdapter_AppData.Fill(_dataSet, "CHK_REG_APPLICATION_DATA");
@@ -145,7 +149,7 @@ namespace CheckReg_Windows
 					}
 					if (!bBinding)
 					{
-						textBoxState.DataBindings.Add("Text", _dataSet, "CHK_REG_APPLICATION_DATA.SUPPLIER_STATE");
+						textBoxState.DataBindings.Add("Text", _dataSet.Tables["CHK_REG_APPLICATION_DATA"], "SUPPLIER_STATE");
 					}
 
 					// Address, zip and city drop any earlier binding and bind again, which always
@@ -155,21 +159,21 @@ namespace CheckReg_Windows
 						textBoxAddress.DataBindings.Clear();
 					}
 
-					textBoxAddress.DataBindings.Add("Text", _dataSet, "CHK_REG_APPLICATION_DATA.SUPPLIER_ADDRESS");
+					textBoxAddress.DataBindings.Add("Text", _dataSet.Tables["CHK_REG_APPLICATION_DATA"], "SUPPLIER_ADDRESS");
 
 					if (textBoxSuppZip.DataBindings.Count > 0)
 					{
 						textBoxSuppZip.DataBindings.Clear();
 					}
 
-					textBoxSuppZip.DataBindings.Add("Text", _dataSet, "CHK_REG_APPLICATION_DATA.SUPPLIER_ZIP_CODE");
+					textBoxSuppZip.DataBindings.Add("Text", _dataSet.Tables["CHK_REG_APPLICATION_DATA"], "SUPPLIER_ZIP_CODE");
 
 					if (textBoxSupplierCity.DataBindings.Count > 0)
 					{
 						textBoxSupplierCity.DataBindings.Clear();
 					}
 
-					textBoxSupplierCity.DataBindings.Add("Text", _dataSet, "CHK_REG_APPLICATION_DATA.SUPPLIER_CITY");
+					textBoxSupplierCity.DataBindings.Add("Text", _dataSet.Tables["CHK_REG_APPLICATION_DATA"], "SUPPLIER_CITY");
 
 					// The fields are also written directly from the row after binding, so they
 					// show the current record even before the binding pushes its value.
@@ -470,10 +474,12 @@ namespace CheckReg_Windows
 
 		private void RebindListsWithSourcesSet()
 		{
+			// Bound through the table: under Mono a binding through the DataSet path stays on the
+			// first table of that name.
 			dropDownListOwnerTenant.DataBindings.Add("Text", _dataSet.Tables["CHK_REG_APPLICATION_DATA"], "OWNER_TENANT");
-			dropDownListCheckAuthType.DataBindings.Add("Text", _dataSet, "CHK_REG_APPLICATION_DATA.CHECK_AUTHORIZATION_TYPE");
-			dropDownListCheckStat.DataBindings.Add("Text", _dataSet, "CHK_REG_APPLICATION_DATA.CHECK_STATUS");
-			dropDownListTaxStatus.DataBindings.Add("Text", _dataSet, "CHK_REG_APPLICATION_DATA.TAX_STATUS");
+			dropDownListCheckAuthType.DataBindings.Add("Text", _dataSet.Tables["CHK_REG_APPLICATION_DATA"], "CHECK_AUTHORIZATION_TYPE");
+			dropDownListCheckStat.DataBindings.Add("Text", _dataSet.Tables["CHK_REG_APPLICATION_DATA"], "CHECK_STATUS");
+			dropDownListTaxStatus.DataBindings.Add("Text", _dataSet.Tables["CHK_REG_APPLICATION_DATA"], "TAX_STATUS");
 		}
 
 		private void BindLists()

@@ -59,6 +59,7 @@ namespace CheckReg_Windows
 			textBoxWO_Desc.DataBindings.Clear();
 			textBoxWorkOrderNum.DataBindings.Clear();
 			textBoxOwnerTenant_OtherDesc.DataBindings.Clear();
+			textBoxState.DataBindings.Clear();
 
 			//Date controls
 			dateTimePickerAdvCheckDate.DataBindings.Clear();

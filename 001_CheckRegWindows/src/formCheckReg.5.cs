@@ -364,6 +364,7 @@ namespace CheckReg_Windows
                     ClearBindings();
                     if (_dataSet.Tables.Contains("CHK_REG_APPLICATION_DATA"))
                     {
+                        _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Clear();
                         _dataSet.Tables.Remove("CHK_REG_APPLICATION_DATA");
                     
                         // Reloading by the current Route_ID gives a fresh table with the database

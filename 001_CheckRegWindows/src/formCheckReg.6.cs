@@ -99,6 +99,7 @@ namespace CheckReg_Windows
             }
             else
             {
+                this.ValidateChildren();
                 textBoxNotes.AppendText("");
                 if (Save())
                 {

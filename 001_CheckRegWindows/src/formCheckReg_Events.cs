@@ -776,6 +776,7 @@ namespace CheckReg_Windows
                 }
                 else
                 {
+                    this.ValidateChildren();
                     this.textBoxNotes.AppendText("");// added this to give the textbox focus so the change will stick
                     if (Save())
                     {

@@ -203,19 +203,68 @@ namespace CheckReg_Windows.Tests
             }
         }
 
+        // a user's search by route id and click on the hit
+        static void OpenFromSearch(FormDriver d, int routeId)
+        {
+            d.Get<TabControlAdv>("tabControlMain").SelectedIndex = 0;
+            d.Get<TextBox>("textBoxSearchRouteID").Text = routeId.ToString();
+            d.Call("toolStripButtonSearch_Click", null, EventArgs.Empty);
+            d.Call("gridDataBoundGridSearchResults_CellClick", null, new Syncfusion.Windows.Forms.Grid.GridCellClickEventArgs(1, 1));
+            FormDriver.Pump();
+        }
+
+        static string Shown(FormDriver d)
+        {
+            string s = d.Get<RadioButtonAdv>("radioButtonAdv1099ReportableYes").Checked ? "1099" : "-";
+            foreach (string box in new[] { "dropDownListCheckStat", "dropDownListCheckAuthType", "dropDownListTaxStatus", "textBoxAddress", "textBoxSupplierCity", "textBoxNotes" })
+                s += "|" + d.Get<Control>(box).Text;
+            return s;
+        }
+
         [Fact]
-        public void OpeningACheck_Shows1099AsStored_OneIsYesZeroIsNo()
+        public void OpeningChecksOneAfterAnother_ShowsEachChecksStoredValues_FromTheFirstOpen()
         {
             using (FormDriver d = new FormDriver("admin1"))
             {
                 d.Open();
-                CommonProperties.Route_ID = 1001;
-                d.Call("OpenCheckRecord");
-                Assert.True(d.Get<RadioButtonAdv>("radioButtonAdv1099ReportableYes").Checked);
-                CommonProperties.Route_ID = 1002;
-                d.Call("OpenCheckRecord");
-                Assert.True(d.Get<RadioButtonAdv>("radioButtonAdv1099ReportableNo").Checked);
-                Assert.False(d.Get<RadioButtonAdv>("radioButtonAdv1099ReportableYes").Checked);
+                OpenFromSearch(d, 1004);
+                Assert.Equal("-|Void|Standard|Corporation|1 Main St|Tulsa|Wrong payee", Shown(d));
+                OpenFromSearch(d, 1003);
+                Assert.Equal("1099|Approved|Emergency|Individual|5 Oak Ave|Enid|Paid on the day", Shown(d));
+                Assert.False(d.Get<ToolStripButton>("toolStripButtonSave").Enabled);
+            }
+        }
+
+        [Fact]
+        public void ToolbarSaveOfAnOpenedCheck_WritesTheEditAlone_RefreshAndUndoShowTheStoredValues()
+        {
+            int id = new Random().Next(9000000, 9999999);
+            DataRow stored = TestDb.Check(1001, id);
+            using (FormDriver d = new FormDriver("admin1"))
+            {
+                try
+                {
+                    d.Open();
+                    OpenFromSearch(d, 1004);
+                    OpenFromSearch(d, id);
+                    TextBox paymentFor = d.Get<TextBox>("textBoxPaymentFor");
+                    paymentFor.Focus();
+                    paymentFor.Text = "Fence repair";
+                    d.Call("toolStripButtonSave_Click", null, EventArgs.Empty);
+                    Assert.Equal("Save was Successfull.", d.Messages[d.Messages.Count - 1]);
+                    stored["PAYMENT_FOR"] = "Fence repair";
+                    Assert.Equal(stored.ItemArray, TestDb.Check(id).ItemArray);
+
+                    foreach (string step in new[] { "toolStripButtonRefresh_Click", "toolStripButtonUndo_Click" })
+                    {
+                        d.Get<TextBox>("textBoxSupplierCity").Text = "Elsewhere";
+                        d.Get<ComboBox>("dropDownListTaxStatus").Text = "Other";
+                        d.Get<ComboBox>("dropDownListCheckAuthType").Text = "Emergency";
+                        d.Call(step, null, EventArgs.Empty);
+                        Assert.Equal("1099|Pending|Standard|Corporation|1 Main St|Tulsa|Crop damage on tract 7", Shown(d));
+                    }
+                }
+                finally { Drop(id); }
             }
         }
 
@@ -269,27 +318,6 @@ namespace CheckReg_Windows.Tests
                     Assert.Equal("Issued", TestDb.Scalar("SELECT CHECK_STATUS FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", id));
                     Assert.True(MailSink.Received("Check request " + id + " awaits your approval", "approver1@corp.example"));
                     Assert.True(MailSink.Received("Your check request was submitted for approval.", "admin1@corp.example"));
-                }
-                finally { Drop(id); }
-            }
-        }
-
-        [Fact]
-        public void UndoAndRefresh_DropTheUnsavedEdits()
-        {
-            using (FormDriver d = NewCheck())
-            {
-                int id = CommonProperties.Route_ID;
-                try
-                {
-                    Type(d, "textBoxCheckNum", "1");
-                    d.Call("toolStripButtonSave_Click", null, EventArgs.Empty);
-                    Type(d, "textBoxCheckNum", "2");
-                    d.Call("toolStripButtonUndo_Click", null, EventArgs.Empty);
-                    Assert.Equal("1", d.Get<TextBox>("textBoxCheckNum").Text);
-                    Type(d, "textBoxCheckNum", "3");
-                    d.Call("toolStripButtonRefresh_Click", null, EventArgs.Empty);
-                    Assert.Equal("1", d.Get<TextBox>("textBoxCheckNum").Text);
                 }
                 finally { Drop(id); }
             }

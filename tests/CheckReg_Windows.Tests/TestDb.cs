@@ -1,3 +1,4 @@
+using System.Data;
 using System.Data.OracleClient;
 
 namespace CheckReg_Windows.Tests
@@ -14,6 +15,25 @@ namespace CheckReg_Windows.Tests
                 OracleCommand cmd = new OracleCommand(sql, conn);
                 if (sql.Contains(":routeId")) cmd.Parameters.AddWithValue("routeId", routeId);
                 return cmd.ExecuteScalar();
+            }
+        }
+
+        // a check's stored row; with copyTo, a copy of it is first stored under that route id
+        public static DataRow Check(int routeId, int copyTo = 0)
+        {
+            using (OracleConnection conn = new OracleConnection(Database.ConnectionString))
+            {
+                OracleDataAdapter adapter = new OracleDataAdapter("SELECT * FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = " + routeId, conn);
+                DataTable t = new DataTable();
+                adapter.Fill(t);
+                if (copyTo > 0)
+                {
+                    t.Rows[0].SetAdded();
+                    t.Rows[0]["ROUTE_ID"] = copyTo;
+                    new OracleCommandBuilder(adapter);
+                    adapter.Update(t);
+                }
+                return t.Rows[0];
             }
         }
     }
