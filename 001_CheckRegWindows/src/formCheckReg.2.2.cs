@@ -375,11 +375,13 @@ namespace CheckReg_Windows
                     _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["PAYMENT_TYPE"] = textBoxPaymentType.Text;
                     _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["PAYMENT_FOR"] = textBoxPaymentFor.Text;
                     _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["LAND_OTHER"] = textBoxOwnerTenant_OtherDesc.Text;
-                    // LAND_OTHER and TAX_OTHER both take the same description box. For "other",
-                    // LAND_OTHER is written again below.
-                    _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["TAX_OTHER"] = textBoxOwnerTenant_OtherDesc.Text;
+                    // TAX_OTHER takes the tax status' own description box. For "other", LAND_OTHER
+                    // is written again below.
+                    _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["TAX_OTHER"] = textBoxOtherDesc.Text;
                     _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["SUPPLIER_CODE"] = textBoxVendorNum.Text;
                     _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["SUPPLIER_NAME"] = textBoxVendorName.Text;
+                    // The payee lookups fill the read-only SSN/TIN box, which its binding never reads back.
+                    _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["TAX_ID"] = textBoxTaxID.Text;
 
                     //DateTimePickerAdv
                     if (this.dateTimePickerAdvCheckDate.BindableValue != null)

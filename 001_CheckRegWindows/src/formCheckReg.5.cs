@@ -655,6 +655,15 @@ namespace CheckReg_Windows
                 // Runs whether or not the inner block threw. A failure is reported only through
                 // the false return value and CommonProperties.SaveError.
                 _dataSet.AcceptChanges();
+                // Under Mono AcceptChanges leaves the agent and state lists without a selection, so
+                // the record's own are selected again, as a load selects them.
+                if (_dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows.Count > 0)
+                {
+                    _b1stLoad = true;
+                    dropDownListAgents.SelectedValue = _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["AGENT_ID"];
+                    dropDownListPropStates.SelectedValue = _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["PROP_STATE"];
+                    _b1stLoad = false;
+                }
                 this.toolStripButtonSave.Enabled = false;
                 CommonProperties.IsNewBlankRecord = true;
                 _bNotesEntered = false;

@@ -602,7 +602,7 @@ namespace CheckReg_Windows
                     MessageBox.Show(this.textBoxAmount.Text + " exceeds the authorized amount");
                 }
                 else
-                { this.textBoxAmount.ForeColor = Color.White; }
+                { this.textBoxAmount.ForeColor = Color.Black; }
             }
             return bIsValid;
         }

@@ -337,11 +337,12 @@ namespace Syncfusion.Windows.Forms.Tools
             base.OnKeyPress(e);
         }
 
+        // after the base, whose handlers (a binding's among them) may set Cancel back
         protected override void OnValidating(CancelEventArgs e)
         {
+            base.OnValidating(e);
             if (EnforceMinMaxDuringValidating && DecimalValue > MaxValue)
                 e.Cancel = true;
-            base.OnValidating(e);
         }
 
         protected override void OnReadOnlyChanged(EventArgs e)

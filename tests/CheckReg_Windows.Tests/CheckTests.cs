@@ -116,7 +116,14 @@ namespace CheckReg_Windows.Tests
                 Assert.True(d.Get<TextBox>("textBoxOtherDesc").Visible);
 
                 Select(d, "dropDownListPayMethod", "ROW Check");
-                Assert.Equal(50000m, d.Get<CurrencyTextBox>("textBoxAmount").MaxValue);
+                CurrencyTextBox amount = d.Get<CurrencyTextBox>("textBoxAmount");
+                amount.Focus();
+                amount.Text = "70000";
+                d.Get<TextBox>("textBoxNotes").Focus();
+                Assert.True(amount.Focused);
+                amount.Text = "50000";
+                d.Get<TextBox>("textBoxNotes").Focus();
+                Assert.False(amount.Focused);
                 Select(d, "dropDownListPayMethod", "Wire");
                 Assert.Equal(99999999m, d.Get<CurrencyTextBox>("textBoxAmount").MaxValue);
             }
@@ -276,8 +283,11 @@ namespace CheckReg_Windows.Tests
                 int id = CommonProperties.Route_ID;
                 try
                 {
-                    Leave(d, "textBoxVendorNum", "V10002");
+                    FillRequired(d, "1234");
+                    Select(d, "dropDownListPropStates", "Texas");
                     Box<TextBox>(d, "textBoxNotes", "first note " + id);
+                    Select(d, "dropDownListTaxStatus", "Other");
+                    Box<TextBox>(d, "textBoxOtherDesc", "Estate");
                     d.Call("toolStripButtonSave_Click", null, EventArgs.Empty);
                     Assert.Equal("Save was Successfull.", d.Messages[d.Messages.Count - 1]);
                     Assert.Equal("Baker Ranch", TestDb.Scalar("SELECT SUPPLIER_NAME FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", id));
@@ -289,6 +299,10 @@ namespace CheckReg_Windows.Tests
                     Assert.Equal("Save was Successfull.", d.Messages[d.Messages.Count - 1]);
                     Assert.Equal("4712", TestDb.Scalar("SELECT CHECK_NO FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", id));
                     Assert.Equal(2L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM CHK_REG_APPROVAL WHERE ROUTE_ID = :routeId", id)));
+                    // the second save keeps the agent and the state, so the check can be submitted
+                    Assert.Equal("Estate Fisher, Frank TX", TestDb.Scalar("SELECT TAX_OTHER || ' ' || AGENT_NAME || ' ' || PROP_STATE FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", id));
+                    d.Call("toolStripButtonSubmit_Click", null, EventArgs.Empty);
+                    Assert.Equal("Check submitted for approval.", d.Messages[d.Messages.Count - 1]);
                 }
                 finally { Drop(id); }
             }
@@ -312,10 +326,12 @@ namespace CheckReg_Windows.Tests
                     Assert.Equal(new[] { "60000 exceeds the authorized amount" }, d.Messages.ToArray());
                     Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", id)));
 
-                    Box<CurrencyTextBox>(d, "textBoxAmount", "1234");
+                    CurrencyTextBox amount = Box<CurrencyTextBox>(d, "textBoxAmount", "1234");
                     d.Call("toolStripButtonSubmit_Click", null, EventArgs.Empty);
                     Assert.Equal("Check submitted for approval.", d.Messages[d.Messages.Count - 1]);
-                    Assert.Equal("Issued", TestDb.Scalar("SELECT CHECK_STATUS FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", id));
+                    Assert.NotEqual(amount.BackColor.ToArgb(), amount.ForeColor.ToArgb());
+                    // the payee lookup's SSN/TIN is saved with the check
+                    Assert.Equal("Issued V10002", TestDb.Scalar("SELECT CHECK_STATUS || ' ' || TAX_ID FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", id));
                     Assert.True(MailSink.Received("Check request " + id + " awaits your approval", "approver1@corp.example"));
                     Assert.True(MailSink.Received("Your check request was submitted for approval.", "admin1@corp.example"));
                 }
