@@ -395,6 +395,9 @@ namespace CheckReg_Windows
                         this.dropDownListKeyWords.Items.Clear();
 
                     _db = new Database("SELECT DISTINCT * FROM CHK_REG_AGENTS WHERE AGENT_STATUS = 'Active' ORDER BY agent_lname");
+                    // Fill appends, so the agents of an earlier pick are cleared first.
+                    if (_dataSet.Tables.Contains("SearchOptions"))
+                        _dataSet.Tables["SearchOptions"].Clear();
                      _db._dataAdapterGeneric.Fill(_dataSet, "SearchOptions");
                      foreach (DataRow dr in _dataSet.Tables["SearchOptions"].Rows)
                      {
@@ -548,8 +551,15 @@ namespace CheckReg_Windows
                     }
                     break;
                 default:
+                    // The keyword lists show state names and Yes/No; the columns hold the state codes,
+                    // kept in step in _alStateCodes, and 1/0.
+                    string sKeyword = this.dropDownListKeyWords.Text;
+                    if (this.dropDownListSearchFields.Text == "PROP_STATE" && this.dropDownListKeyWords.SelectedIndex > -1)
+                        sKeyword = _alStateCodes[this.dropDownListKeyWords.SelectedIndex].ToString();
+                    else if (this.dropDownListSearchFields.Text == "REPORTABLE_1099" || this.dropDownListSearchFields.Text == "INVOICE_CREATED")
+                        sKeyword = sKeyword == "Yes" ? "1" : "0";
                     if (!this.textBoxSearchValue.Enabled)
-                        sFinalQuery = @"SELECT * FROM CHK_REG_APPLICATION_DATA WHERE " + this.dropDownListSearchFields.Text + " LIKE '%" + this.dropDownListKeyWords.Text.Replace("'", "''") + "%'";
+                        sFinalQuery = @"SELECT * FROM CHK_REG_APPLICATION_DATA WHERE " + this.dropDownListSearchFields.Text + " LIKE '%" + sKeyword.Replace("'", "''") + "%'";
                     else
                         if (!this.dropDownListKeyWords.Enabled)
                             if (dropDownListSearchFields.Text == "AUTHORIZED_BY")

@@ -830,6 +830,9 @@ namespace CheckReg_Windows
             dateTimePickerAdvMaxSearchDate.IsNullDate = true;
             listBoxSuppliers.Items.Clear();
             listBoxAgents.ClearSelected();
+            // Under Mono clearing moves the agent list to its first item, the blank agent, and selects
+            // it; cleared once more, it stays without a selection.
+            listBoxAgents.SelectedIndex = -1;
             listBoxCheckStatus.ClearSelected();
             // The results table is cleared rather than removed, so any grid bound to it keeps its
             // binding.

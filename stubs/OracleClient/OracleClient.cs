@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Globalization;
 using System.Text;
+using System.Text.RegularExpressions;
 using MySqlConnector;
 
 namespace System.Data.OracleClient
@@ -119,7 +120,9 @@ namespace System.Data.OracleClient
                     sb.Append(ch);
                 }
             }
-            c.CommandText = sb.ToString();
+            // Oracle compares a date with LIKE as text in its default date format (DD-MON-RR), which has no time of day.
+            c.CommandText = Regex.Replace(sb.ToString(), @"(\w+)\s+LIKE\s+(to_date\([^)]*\))",
+                "DATE_FORMAT($1, '%d-%b-%y') LIKE DATE_FORMAT($2, '%d-%b-%y')", RegexOptions.IgnoreCase);
             foreach (OracleParameter p in _parameters)
                 if (p.Direction == ParameterDirection.Input)
                     c.Parameters.AddWithValue("@" + p.ParameterName, p.Value ?? DBNull.Value);

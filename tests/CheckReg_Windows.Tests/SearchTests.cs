@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using Syncfusion.Windows.Forms.Grid;
@@ -62,11 +63,22 @@ namespace CheckReg_Windows.Tests
                 d.Call("toolStripButtonSearch_Click", null, EventArgs.Empty);
                 Assert.Equal("1001,1002,1004", Found(d));
 
-                d.Get<TextBox>("textBoxSearchRouteID").Text = "";
-                d.Get<DateTimePickerAdv>("dateTimePickerAdvSearchDate").Value = new DateTime(2024, 3, 1);
-                d.Get<DateTimePickerAdv>("dateTimePickerAdvMaxSearchDate").IsNullDate = true;
-                d.Call("toolStripButtonSearch_Click", null, EventArgs.Empty);
-                Assert.Equal("1003", Found(d));
+                // one date finds the whole day, as Oracle's LIKE on a date does
+                TestDb.Check(1003, 1007);
+                try
+                {
+                    TestDb.Scalar("UPDATE CHK_REG_APPLICATION_DATA SET CHECK_DATE = TIMESTAMP '2024-03-01 14:30:00' WHERE ROUTE_ID = 1007");
+                    d.Get<TextBox>("textBoxSearchRouteID").Text = "";
+                    d.Get<DateTimePickerAdv>("dateTimePickerAdvSearchDate").Value = new DateTime(2024, 3, 1);
+                    d.Get<DateTimePickerAdv>("dateTimePickerAdvMaxSearchDate").IsNullDate = true;
+                    d.Call("toolStripButtonSearch_Click", null, EventArgs.Empty);
+                    Assert.Equal("1003,1007", Found(d));
+                    d.Get<ComboBox>("dropDownListSearchFields").SelectedItem = "CHECK_DATE";
+                    d.Get<DateTimePickerAdv>("dateTimePickerAdvQuickSearch").Value = new DateTime(2024, 3, 1);
+                    d.Call("buttonQuickSearch_Click", null, EventArgs.Empty);
+                    Assert.Equal("1003,1007", Routes(Database._dataSetGeneric.Tables["QuickSearch"]));
+                }
+                finally { TestDb.Scalar("DELETE FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = 1007"); }
             }
         }
 
@@ -95,6 +107,7 @@ namespace CheckReg_Windows.Tests
                 d.Get<TextBox>("textBoxSearchSupplier").Text = "V10001";
                 d.Call("buttonAddSupplierID_Click", null, EventArgs.Empty);
                 d.Get<ListBox>("listBoxCheckStatus").SelectedItems.Add("Void");
+                d.Get<ListBox>("listBoxAgents").SetSelected(2, true);
                 d.Get<DateTimePickerAdv>("dateTimePickerAdvSearchDate").Value = new DateTime(2024, 3, 5);
                 d.Call("buttonAdvSearch_Click_1", null, EventArgs.Empty);
                 Assert.Equal("1004", Found(d));
@@ -155,6 +168,25 @@ namespace CheckReg_Windows.Tests
                 d.Call("buttonQuickSearch_Click", null, EventArgs.Empty);
                 Assert.Equal("1004 1004 tab 1", Opened(d));
                 Assert.Empty(d.Dialogs);
+
+                // the shown state name and Yes stand for the stored code and 1
+                foreach (string[] find in new[] { new[] { "PROP_STATE", "Texas", "1002,1004,1006" }, new[] { "REPORTABLE_1099", "Yes", "1001,1003,1005" } })
+                {
+                    d.Get<ComboBox>("dropDownListSearchFields").SelectedItem = find[0];
+                    d.Get<ComboBox>("dropDownListKeyWords").SelectedItem = find[1];
+                    d.Call("buttonQuickSearch_Click", null, EventArgs.Empty);
+                    Assert.Equal(find[2], Routes(Database._dataSetGeneric.Tables["QuickSearch"]));
+                }
+                d.Get<ComboBox>("dropDownListSearchFields").SelectedItem = "INVOICE_CREATED";
+                d.Get<ComboBox>("dropDownListKeyWords").SelectedItem = "Yes";
+                d.Call("buttonQuickSearch_Click", null, EventArgs.Empty);
+                Assert.Equal("1006 1006 tab 1", Opened(d));
+
+                // each pick of the agent field lists every active agent once
+                d.Get<ComboBox>("dropDownListSearchFields").SelectedItem = "AGENT_NAME";
+                d.Get<ComboBox>("dropDownListSearchFields").SelectedItem = "COMPANY";
+                d.Get<ComboBox>("dropDownListSearchFields").SelectedItem = "AGENT_NAME";
+                Assert.Equal(new object[] { "Fisher, Frank", "Green, Grace" }, d.Get<ComboBox>("dropDownListKeyWords").Items.Cast<object>().ToArray());
             }
         }
 
