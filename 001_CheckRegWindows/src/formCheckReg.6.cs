@@ -99,6 +99,8 @@ namespace CheckReg_Windows
             }
             else
             {
+                // The boxes hand their text to the record first: under Mono the notes change below
+                // shows the record's values again, over what was typed and not yet handed on.
                 this.ValidateChildren();
                 textBoxNotes.AppendText("");
                 if (Save())
