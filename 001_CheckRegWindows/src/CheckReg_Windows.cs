@@ -539,12 +539,6 @@ namespace CheckReg_Windows
     {
       try
       {
-        int nRouteID;
-        string sql;
-
-        nRouteID = CommonProperties.Route_ID;
-        // Route_ID is an int, so it is concatenated straight into the SQL.
-        sql = "SELECT * FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = " + nRouteID;
         // Refresh reloads only data that is already loaded. A first load must come from elsewhere.
         if (_dataSet.Tables.Contains("CHK_REG_APPLICATION_DATA"))
         {
