@@ -544,6 +544,10 @@ namespace CheckReg_Windows
         {
           // The record is opened again, so the boxes that opening sets by hand show the stored values too.
           OpenCheckRecord();
+          // The tab does not change, so Save and Submit are turned off here, as the change to this tab
+          // turns them off after an open.
+          this.toolStripButtonSave.Enabled = false;
+          this.toolStripButtonSubmit.Enabled = false;
         } // if ( _dataSet.Tables.Contains("CHK_REG_APPLICATION_DATA") )
         else
           MessageBox.Show("No data is loaded.");

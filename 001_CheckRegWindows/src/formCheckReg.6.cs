@@ -99,9 +99,9 @@ namespace CheckReg_Windows
             }
             else
             {
-                // The boxes hand their text to the record first: under Mono the notes change below
-                // shows the record's values again, over what was typed and not yet handed on.
-                this.ValidateChildren();
+                // The notes box takes the focus, so the box that had it hands its text to the record
+                // before the notes change below shows the record's values in every box.
+                textBoxNotes.Focus();
                 textBoxNotes.AppendText("");
                 if (Save())
                 {

@@ -764,6 +764,10 @@ namespace CheckReg_Windows
         /// </summary>
         private void saveToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
+            // The notes box takes the focus so the change will stick: the box that had it hands its
+            // text to the record, and the record's edit is ended, before the changes are counted.
+            this.textBoxNotes.Focus();
+            this.BindingContext[_dataSet.Tables["CHK_REG_APPLICATION_DATA"]].EndCurrentEdit();
             if (AreChanges())
             {
                 this.Cursor = Cursors.WaitCursor;
@@ -776,8 +780,7 @@ namespace CheckReg_Windows
                 }
                 else
                 {
-                    this.ValidateChildren();
-                    this.textBoxNotes.AppendText("");// added this to give the textbox focus so the change will stick
+                    this.textBoxNotes.AppendText("");
                     if (Save())
                     {
                         MessageBox.Show("Save was Successfull.");

@@ -242,8 +242,26 @@ namespace CheckReg_Windows.Tests
             }
         }
 
+        // types into a box and leaves the cursor in it
+        static void TypeIn(FormDriver d, string box, string text)
+        {
+            TextBox c = d.Get<TextBox>(box);
+            c.Focus();
+            c.Text = text;
+        }
+
+        // an edit left with the cursor in its box, saved by the given handler: the stored check changes in that column alone
+        static void SaveEdit(FormDriver d, DataRow stored, string box, string column, string text, string save)
+        {
+            TypeIn(d, box, text);
+            d.Call(save, null, EventArgs.Empty);
+            Assert.Equal("Save was Successfull.", d.Messages[d.Messages.Count - 1]);
+            stored[column] = text;
+            Assert.Equal(stored.ItemArray, TestDb.Check(Convert.ToInt32(stored["ROUTE_ID"])).ItemArray);
+        }
+
         [Fact]
-        public void ToolbarSaveOfAnOpenedCheck_WritesTheEditAlone_RefreshAndUndoShowTheStoredValues()
+        public void EachSaveOfAnOpenedCheck_WritesItsEditAlone_RefreshAndUndoShowTheStoredValues()
         {
             int id = new Random().Next(9000000, 9999999);
             DataRow stored = TestDb.Check(1001, id);
@@ -254,13 +272,15 @@ namespace CheckReg_Windows.Tests
                     d.Open();
                     OpenFromSearch(d, 1004);
                     OpenFromSearch(d, id);
-                    TextBox paymentFor = d.Get<TextBox>("textBoxPaymentFor");
-                    paymentFor.Focus();
-                    paymentFor.Text = "Fence repair";
-                    d.Call("toolStripButtonSave_Click", null, EventArgs.Empty);
-                    Assert.Equal("Save was Successfull.", d.Messages[d.Messages.Count - 1]);
-                    stored["PAYMENT_FOR"] = "Fence repair";
-                    Assert.Equal(stored.ItemArray, TestDb.Check(id).ItemArray);
+                    // saves one after the other, after a Refresh and after another open, by the toolbar and by the File menu
+                    SaveEdit(d, stored, "textBoxPaymentFor", "PAYMENT_FOR", "Fence repair", "toolStripButtonSave_Click");
+                    SaveEdit(d, stored, "textBoxCounty", "PROP_COUNTY", "Osage", "saveToolStripMenuItem_Click");
+                    SaveEdit(d, stored, "textBoxTownship", "PROP_TOWNSHIP", "12N", "toolStripButtonSave_Click");
+                    d.Call("toolStripButtonRefresh_Click", null, EventArgs.Empty);
+                    Assert.False(d.Get<ToolStripButton>("toolStripButtonSave").Enabled || d.Get<ToolStripButton>("toolStripButtonSubmit").Enabled);
+                    SaveEdit(d, stored, "textBoxRangeSurvey", "PROP_RANGE", "R5W", "saveToolStripMenuItem_Click");
+                    OpenFromSearch(d, id);
+                    SaveEdit(d, stored, "textBoxDeedRef", "PROP_DEED", "D-9", "saveToolStripMenuItem_Click");
 
                     foreach (string step in new[] { "toolStripButtonRefresh_Click", "toolStripButtonUndo_Click" })
                     {
@@ -346,7 +366,7 @@ namespace CheckReg_Windows.Tests
             int id = CommonProperties.Route_ID;
             try
             {
-                Type(d, "textBoxCheckNum", "77");
+                TypeIn(d, "textBoxCheckNum", "77");
                 d.Answer = "Yes";
                 d.Call("exitToolStripMenuItem_Click", null, EventArgs.Empty);
                 FormDriver.Pump();
