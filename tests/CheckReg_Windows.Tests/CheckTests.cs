@@ -245,9 +245,8 @@ namespace CheckReg_Windows.Tests
         // types into a box and leaves the cursor in it
         static void TypeIn(FormDriver d, string box, string text)
         {
-            TextBox c = d.Get<TextBox>(box);
-            c.Focus();
-            c.Text = text;
+            d.Get<TextBox>(box).Focus();
+            Box<TextBox>(d, box, text);
         }
 
         // an edit left with the cursor in its box, saved by the given handler: the stored check changes in that column alone
