@@ -11,7 +11,6 @@ INSERT INTO CHK_REG_AGENTS VALUES ('Pipeline ROW', 'Active', 'Employee', 'North'
 INSERT INTO CHK_REG_AGENTS VALUES ('Pipeline ROW', 'Active', 'Contractor', 'South', 'AG002', 'Grace', 'Green', 2, DATE '2024-01-02', 'admin1', 'Green, Grace');
 INSERT INTO CHK_REG_AGENTS VALUES ('Land', 'Inactive', 'Employee', 'West', 'AG003', 'Hank', 'Hill', 3, DATE '2024-01-02', 'admin1', 'Hill, Hank');
 
--- The first 'Method of Payment' row is shown as a blank entry, so it is not 'ROW Check'.
 INSERT INTO CHK_REG_KEYWORDS VALUES ('Method of Payment', 'Wire', NULL, 'admin1', DATE '2024-01-02', 1);
 INSERT INTO CHK_REG_KEYWORDS VALUES ('Method of Payment', 'ROW Check', NULL, 'admin1', DATE '2024-01-02', 2);
 INSERT INTO CHK_REG_KEYWORDS VALUES ('Owner or Tenant', 'Owner', NULL, 'admin1', DATE '2024-01-02', 3);

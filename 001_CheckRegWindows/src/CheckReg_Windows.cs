@@ -37,7 +37,7 @@ namespace CheckReg_Windows
         {
           case 1:
           case 2:
-            _dvNewAddresses[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+            _dvNewAddresses[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
             e.Handled = true;
             break;
           case 3:

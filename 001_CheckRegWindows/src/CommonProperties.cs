@@ -73,10 +73,8 @@ namespace CheckReg_Windows
         public static ArrayList RouteIDsUpdated
         {
             get { return _alAPRouteIDs; }
-            // The setter appends the given value to the list instead of replacing the list, so
-            // every assignment adds one entry and duplicates are kept. Only ClearAPChangedRouteIDs
-            // empties it.
-            set { _alAPRouteIDs.Add(value); }
+            // The setter replaces the list with the given one; single IDs are added through the getter.
+            set { _alAPRouteIDs = value; }
         }
         public static bool IsLoading
         {

@@ -20,8 +20,8 @@ namespace CheckReg_Windows
 	public partial class formCheckReg : System.Windows.Forms.Form 
     {
         /// <summary>
-        /// Returns one more than the current MAX(SEQUENCE_NO) of the table picked by TableName,
-        /// compared case-insensitively ("Keywords" matches "keywords"). An empty table yields NULL,
+        /// Returns one more than the current MAX(SEQUENCE_NO) of the table picked by TableName, or of
+        /// its loaded rows where that is higher, compared case-insensitively ("Keywords" matches "keywords"). An empty table yields NULL,
         /// TryParse fails and leaves 0, so the first row gets 1. A name matching no case also
         /// returns 1.
         /// </summary>
@@ -58,6 +58,9 @@ namespace CheckReg_Windows
                                         Int32.TryParse(rdr.GetOracleValue(0).ToString(), out iSQNO);
                                     rdr.Close();
                                 }
+                                // Rows added and not saved yet are counted too.
+                                object oLocalMax = Database._dataSetCheckbooks.Tables["CHK_REG_CHECKBOOK_ADMIN"].Compute("MAX(SEQUENCE_NO)", "");
+                                if (oLocalMax != DBNull.Value) iSQNO = Math.Max(iSQNO, Convert.ToInt32(oLocalMax));
                             }
                             finally
                             {
@@ -81,6 +84,9 @@ namespace CheckReg_Windows
                                         Int32.TryParse(rdr.GetOracleValue(0).ToString(), out iSQNO);
                                     rdr.Close();
                                 }
+                                // Rows added and not saved yet are counted too.
+                                object oLocalMax = Database._dataSetKeywords.Tables["CHK_REG_KEYWORDS"].Compute("MAX(SEQUENCE_NO)", "");
+                                if (oLocalMax != DBNull.Value) iSQNO = Math.Max(iSQNO, Convert.ToInt32(oLocalMax));
                             }
                             finally
                             {
@@ -104,6 +110,9 @@ namespace CheckReg_Windows
                                         Int32.TryParse(rdr.GetOracleValue(0).ToString(), out iSQNO);
                                     rdr.Close();
                                 }
+                                // Rows added and not saved yet are counted too.
+                                object oLocalMax = Database._dataSetAgents.Tables["CHK_REG_AGENTS"].Compute("MAX(SEQUENCE_NO)", "");
+                                if (oLocalMax != DBNull.Value) iSQNO = Math.Max(iSQNO, Convert.ToInt32(oLocalMax));
                             }
                             finally
                             {
@@ -112,9 +121,8 @@ namespace CheckReg_Windows
                         }
                         break;
                 }
-                // The number is read before the row is saved, so two new rows created before a
-                // save, or two users at once, get the same value. Example: MAX is 41, two clicks
-                // on New each give 42.
+                // New rows not saved yet are counted, so two clicks on New give 42 and 43 when MAX
+                // is 41. Two users at once can still get the same value.
                 return iSQNO = iSQNO + 1;
             }
             catch (Exception ex)
@@ -158,9 +166,9 @@ namespace CheckReg_Windows
             GridCurrentCell gCell = gridControlKeywords.CurrentCell;
             GridComboBoxCellRenderer gBoxRender = gCell.Renderer as GridComboBoxCellRenderer;
 
-            // Throws when the dropdown closes with no item selected, since SelectedItem is then
-            // null.
-            gridControlKeywords[gCell.RowIndex, 1].CellValue = gBoxRender.ListBoxPart.SelectedItem.ToString();
+            // A dropdown closed with no item selected leaves the cell as it was.
+            if (gBoxRender.ListBoxPart.SelectedItem != null)
+                gridControlKeywords[gCell.RowIndex, 1].CellValue = gBoxRender.ListBoxPart.SelectedItem.ToString();
         }
         /// <summary>
         /// The grid is virtual; row and column counts and cell contents all come from these Query
@@ -353,9 +361,9 @@ namespace CheckReg_Windows
         {
             if (Database._dataSetKeywords.Tables["CHK_REG_KEYWORDS"] != null)
             {
-                // Row count comes from the table, while cells are read through _dvKeywords. A view
-                // whose RowFilter hides rows would make these counts disagree.
-                e.Count = Database._dataSetKeywords.Tables["CHK_REG_KEYWORDS"].Rows.Count;
+                // Row count comes from the table's view, which the cells read through as
+                // _dvKeywords, so a row deleted and not yet removed is not counted.
+                e.Count = Database._dataSetKeywords.Tables["CHK_REG_KEYWORDS"].DefaultView.Count;
                 e.Handled = true;
             }
         }
@@ -373,39 +381,39 @@ namespace CheckReg_Windows
                     {
                         case 1:
                             {
-                                // A cell with no value makes CellValue null, and ToString then
-                                // throws.
-                                _dvKeywords[(e.RowIndex - 1)][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                                // A cell with no value makes CellValue null, which is stored as
+                                // empty text.
+                                _dvKeywords[(e.RowIndex - 1)][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                                 e.Handled = true;
                             }
                             break;
                         case 2:
                             {
-                                _dvKeywords[(e.RowIndex - 1)][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                                _dvKeywords[(e.RowIndex - 1)][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                                 e.Handled = true;
                             }
                             break;
                         case 3:
                             {
-                                _dvKeywords[(e.RowIndex - 1)][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                                _dvKeywords[(e.RowIndex - 1)][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                                 e.Handled = true;
                             }
                             break;
                         case 4:
                             {
-                                _dvKeywords[(e.RowIndex - 1)][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                                _dvKeywords[(e.RowIndex - 1)][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                                 e.Handled = true;
                             }
                             break;
                         case 5:
                             {
-                                _dvKeywords[(e.RowIndex - 1)][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                                _dvKeywords[(e.RowIndex - 1)][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                                 e.Handled = true;
                             }
                             break;
                         case 6:
                             {
-                                _dvKeywords[(e.RowIndex - 1)][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                                _dvKeywords[(e.RowIndex - 1)][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                                 e.Handled = true;
                             }
                             break;

@@ -202,14 +202,14 @@ namespace CheckReg_Windows
         }
 
         /// <summary>
-        /// The row count is taken from the table while cells read through the view, so both must
-        /// hold the same rows.
+        /// The row count is taken from the table's view, which the cells read through, so a row
+        /// deleted and not yet removed is not counted.
         /// </summary>
         private void gridControlAgents_QueryRowCount(object sender, GridRowColCountEventArgs e)
         {
             if(Database._dataSetAgents.Tables["CHK_REG_AGENTS"] != null)
             {
-                e.Count = Database._dataSetAgents.Tables["CHK_REG_AGENTS"].Rows.Count;
+                e.Count = Database._dataSetAgents.Tables["CHK_REG_AGENTS"].DefaultView.Count;
                 e.Handled = true;
             }
         }
@@ -229,43 +229,43 @@ namespace CheckReg_Windows
                     switch(e.ColIndex)
                     {
                         case 1:
-                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                         e.Handled = true;
                         break;
                         case 2:
-                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                         e.Handled = true;
                         break;
                         case 3:
-                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                         e.Handled = true;
                         break;
                         case 4:
-                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                         e.Handled = true;
                         break;
                         case 5:
-                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                         e.Handled = true;
                         break;
                         case 6:
-                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                         e.Handled = true;
                         break;
                         case 7:
-                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                         e.Handled = true;
                         break;
                         case 8:
-                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                         e.Handled = true;
                         break;
                         case 9:
-                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                         e.Handled = true;
                         break;
                         case 10:
-                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                        _dvAgents[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                         e.Handled = true;
                         break;
                     }
@@ -372,7 +372,9 @@ namespace CheckReg_Windows
                         case DialogResult.Yes:
                         _dvAgents[_iAgentRowSelected].Delete();
                         // Only the agents table is sent here, so pending edits in other tables are
-                        // not written by a delete.
+                        // not written by a delete. Pending agent edits are, so their names are
+                        // rebuilt first, as Save does.
+                        HandleAgentDisplayNames();
                         oracleDataAdapter_Agents.Update(Database._dataSetAgents.Tables["CHK_REG_AGENTS"]);
                         _dvAgents = Database._dataSetAgents.Tables["CHK_REG_AGENTS"].DefaultView;
                         // The selection is cleared after deleting, so a second click cannot remove
@@ -574,7 +576,7 @@ namespace CheckReg_Windows
         {
             if(Database._dataSetApprovers.Tables["CHK_REG_APPROVERS"] != null)
             {
-                e.Count = Database._dataSetApprovers.Tables["CHK_REG_APPROVERS"].Rows.Count;
+                e.Count = Database._dataSetApprovers.Tables["CHK_REG_APPROVERS"].DefaultView.Count;
                 e.Handled = true;
             }
         }
@@ -592,35 +594,35 @@ namespace CheckReg_Windows
                     switch(e.ColIndex)
                     {
                         case 1:
-                        _dvApprovers[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                        _dvApprovers[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                         e.Handled = true;
                         break;
                         case 2:
-                        _dvApprovers[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                        _dvApprovers[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                         e.Handled = true;
                         break;
                         case 3:
-                        _dvApprovers[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                        _dvApprovers[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                         e.Handled = true;
                         break;
                         case 4:
-                        _dvApprovers[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                        _dvApprovers[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                         e.Handled = true;
                         break;
                         case 5:
-                        _dvApprovers[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                        _dvApprovers[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                         e.Handled = true;
                         break;
                         case 6:
-                        _dvApprovers[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                        _dvApprovers[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                         e.Handled = true;
                         break;
                         case 7:
-                        _dvApprovers[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                        _dvApprovers[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                         e.Handled = true;
                         break;
                         case 8:
-                        _dvApprovers[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                        _dvApprovers[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                         e.Handled = true;
                         break;
                     }

@@ -148,10 +148,10 @@ namespace CheckReg_Windows
 
                     if (dr == DialogResult.Yes)
                     {
-                        Save();
-                        // IsSaved is set even if Save throws, so a later check will not prompt
-                        // again.
-                        CommonProperties.IsSaved = true;
+                        // A failed save keeps the form open with the record on it, and a later
+                        // close asks again.
+                        if (Save()) CommonProperties.IsSaved = true;
+                        else { MessageBox.Show("Save failed. Do to: " + CommonProperties.SaveError); e.Cancel = true; }
                     }
                 }
             }
@@ -163,8 +163,8 @@ namespace CheckReg_Windows
 
                     if (dr == DialogResult.Yes)
                     {
-                        Save();
-                        CommonProperties.IsSaved = true;
+                        if (Save()) CommonProperties.IsSaved = true;
+                        else { MessageBox.Show("Save failed. Do to: " + CommonProperties.SaveError); e.Cancel = true; }
                     }
                 }
             }
@@ -530,7 +530,9 @@ namespace CheckReg_Windows
                         if (newsql != "")
                         {
                             // A new QuickSearch and new handlers are made for every search, so
-                            // handlers are never attached twice to the same object.
+                            // handlers are never attached twice to the same object. The one before
+                            // is disposed.
+                            if (qs != null) qs.Dispose();
                             qs = new QuickSearch();
                             qs.NoRecordsFound += new EventHandler(qs_NoRecordsFound);
                             qs.RecordSelected += new EventHandler(qs_RecordSelected);

@@ -55,12 +55,13 @@ namespace CheckReg_Windows
 				}
 
 				// Only the first row is read. ROUTE_ID values come from SetRoute_ID, which draws
-				// ids that are not already in the table.
-				DataRow dRow = _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0];
+				// ids that are not already in the table. An empty table gives no row, and the
+				// message at the end says so.
+				DataRow dRow = _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows.Count > 0 ? _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0] : null;
 
 				// A Pending status only clears the submitted flag. Any other status, empty
 				// included, disables Submit for this record.
-				if (dRow["CHECK_STATUS"].ToString() == "Pending")
+				if (dRow != null && dRow["CHECK_STATUS"].ToString() == "Pending")
 				{
 					CommonProperties.CheckIsSubmitted = false;
 				}
@@ -496,10 +497,12 @@ namespace CheckReg_Windows
 			// add a blank row for the ID list
 			DataRow drBlank = _dataSet.Tables["CHK_REG_KEYWORDS"].NewRow();
 
-			// Index 0 of the selected array is overwritten with a detached blank row. This gives
-			// the first list item an empty KEYWORD and keeps the list length the same.
-			_rowsPaymentMethods = _dataSet.Tables["CHK_REG_KEYWORDS"].Select("KEYWORD_CATEGORY = 'Method of Payment'");
+			// A detached blank row goes at index 0, ahead of the selected rows. This gives the
+			// first list item an empty KEYWORD and keeps every payment method.
+			DataRow[] rowsMethods = _dataSet.Tables["CHK_REG_KEYWORDS"].Select("KEYWORD_CATEGORY = 'Method of Payment'");
+			_rowsPaymentMethods = new DataRow[rowsMethods.Length + 1];
 			_rowsPaymentMethods.SetValue(drBlank, 0);
+			rowsMethods.CopyTo(_rowsPaymentMethods, 1);
 
 			foreach (DataRow dr in _rowsPaymentMethods)
 			{
@@ -615,8 +618,8 @@ namespace CheckReg_Windows
 					{
 						reader.Read();
 						// When CHK_REG_AGENTS has no rows, MAX returns null, ToString gives an
-						// empty string, and int.Parse throws.
-						iSeq = int.Parse(reader.GetValue(0).ToString());
+						// empty string, and TryParse leaves 0.
+						int.TryParse(reader.GetValue(0).ToString(), out iSeq);
 					}
 					reader.Close();
 				}
@@ -634,9 +637,9 @@ namespace CheckReg_Windows
 				// ---------------------------------------------------
 				DataRow dr = _dataSet.Tables["CHK_REG_AGENTS"].NewRow();
 				dr.BeginEdit();
-				// The post-increment stores the current maximum, not the maximum plus one. With a
-				// MAX of 42, the blank row gets 42 and iSeq becomes 43.
-				dr["SEQUENCE_NO"] = iSeq++;
+				// The pre-increment stores the maximum plus one: with a MAX of 42, the blank row
+				// gets 43.
+				dr["SEQUENCE_NO"] = ++iSeq;
 				dr.EndEdit();
 
 				// Inserted at position 0 so the blank agent shows first in the agent lists.
@@ -713,9 +716,9 @@ namespace CheckReg_Windows
 			DataColumn col1 = _dataSet.Tables["CHK_REG_AGENTS"].Columns["AGENT_ID"];
 			DataColumn col2 = _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Columns["AGENT_ID"];
 
-			// APPLICATION_DATA.AGENT_ID is the parent column and AGENT_ID in CHK_REG_AGENTS is the
-			// child column.
-			_drAgents = new DataRelation("Agents", col2, col1);
+			// AGENT_ID in CHK_REG_AGENTS is the parent column and APPLICATION_DATA.AGENT_ID is the
+			// child column, since many records can name one agent.
+			_drAgents = new DataRelation("Agents", col1, col2);
 			_dataSet.Relations.Add(_drAgents);
 		}
 

@@ -552,7 +552,7 @@ namespace CheckReg_Windows
 
 											// added for City State Zip
 											GetSupplierInfo(textBoxVendorNum.Text);
-											textBoxTaxID.Text = StringOps.CheckTaxIDs(_dataSet.Tables["SearchResults"].Rows[0]["supplier_code"].ToString());
+											textBoxTaxID.Text = StringOps.CheckTaxIDs(dRow["supplier_code"].ToString());
 										}
 										else
 										{
@@ -586,7 +586,7 @@ namespace CheckReg_Windows
 										
 											// added for City State Zip
 											GetSupplierInfo(textBoxVendorNum.Text);
-											textBoxTaxID.Text = StringOps.CheckTaxIDs(_dataSet.Tables["SearchResults"].Rows[0]["supplier_code"].ToString());
+											textBoxTaxID.Text = StringOps.CheckTaxIDs(dRow["supplier_code"].ToString());
 										}
 										else
 										{

@@ -329,8 +329,16 @@ namespace CheckReg_Windows
                     {
                         try
                         {
-                            Save();
-                            CommonProperties.IsSaved = true;
+                            if (Save())
+                            {
+                                CommonProperties.IsSaved = true;
+                            }
+                            else
+                            {
+                                // A failed save keeps the record on the form.
+                                MessageBox.Show("Data not saved do to: \n" + CommonProperties.SaveError);
+                                bGoAheadAndClear = false;
+                            }
                         }
                         catch (Exception exs)
                         {
@@ -652,9 +660,10 @@ namespace CheckReg_Windows
                     ErrorHandler.LogError(dudEx);
                     CommonProperties.SaveError = dudEx.Message;
                 }
-                // Runs whether or not the inner block threw. A failure is reported only through
-                // the false return value and CommonProperties.SaveError.
-                _dataSet.AcceptChanges();
+                // Runs only when the inner block did not throw, so a failed save keeps its changes
+                // pending, Save on, and the record not taken for a saved one. A failure is reported
+                // only through the false return value and CommonProperties.SaveError.
+                if (bProcessedOK) _dataSet.AcceptChanges();
                 // Under Mono AcceptChanges leaves the agent and state lists without a selection, so
                 // the record's own are selected again, as a load selects them.
                 if (_dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows.Count > 0)
@@ -664,8 +673,8 @@ namespace CheckReg_Windows
                     dropDownListPropStates.SelectedValue = _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["PROP_STATE"];
                     _b1stLoad = false;
                 }
-                this.toolStripButtonSave.Enabled = false;
-                CommonProperties.IsNewBlankRecord = true;
+                this.toolStripButtonSave.Enabled = !bProcessedOK;
+                CommonProperties.IsNewBlankRecord = bProcessedOK;
                 _bNotesEntered = false;
                 RefreshHistory();
                 
@@ -713,13 +722,13 @@ namespace CheckReg_Windows
                                 // counts as new.
                                 if (sOrig != "Null")
                                 {
-                                    iOrigLen = sOrig.Length;
+                                    iOrigLen = Math.Min(sOrig.Length, textBoxNotes.Text.Length);
                                 }
                                 // Everything in the notes box past the length of the stored
                                 // COMMENTS is taken as newly typed text. For example, stored "abc"
                                 // (3 chars) and box "abc def" gives " def", which is trimmed to
                                 // "def". This assumes new notes are only appended after the stored
-                                // text.
+                                // text; a box shorter than the stored text gives no new notes.
                                 sRet = textBoxNotes.Text.Substring(iOrigLen, textBoxNotes.Text.Length - iOrigLen);
                             }
                         }
@@ -860,9 +869,9 @@ namespace CheckReg_Windows
                 {
                     if (adapter.Fill(dt) > 0)
                     {
-                        // With the same descending order, the last row is the oldest approval
+                        // With the descending order, the first row is the newest approval
                         // entry. Its approver and status are the ones copied here.
-                        DataRow drData = dt.Rows[dt.Rows.Count-1];
+                        DataRow drData = dt.Rows[0];
                         DateTime approvaldate;
                         object oApprovalDate = DBNull.Value;
                         if (DateTime.TryParse(drData["approval_date"].ToString(), out approvaldate))

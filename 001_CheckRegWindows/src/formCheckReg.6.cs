@@ -28,7 +28,8 @@ namespace CheckReg_Windows
                     sLastModDate = "to_date('" + dtLastMod[6] + "')";
                     if (da.Fill(dt) > 0)
                     {
-                        DataRow dr = dt.Rows[dt.Rows.Count - 1];
+                        // Sorted newest first, so row 0 holds the latest approver.
+                        DataRow dr = dt.Rows[0];
 
                         object oApprovalDate = DBNull.Value;
                         DateTime dtApprovalDate;
@@ -684,8 +685,8 @@ namespace CheckReg_Windows
                     this.textBoxGLCode.Focus();
                 else if (!this.radioButtonAdv1099ReportableYes.Checked && !this.radioButtonAdv1099ReportableNo.Checked)
                     this.radioButtonAdv1099ReportableYes.Focus();
-                else if (this.textBoxTaxID.Text == "")
-                    this.textBoxTaxID.Focus();
+                else if (this.textBoxVendorNum.Text == "")
+                    this.textBoxVendorNum.Focus();
                 else if (this.dropDownListPayMethod.Text == "")
                     this.dropDownListPayMethod.Focus();
             }

@@ -234,23 +234,23 @@ namespace CheckReg_Windows
 		}
 		
 		/// <summary>
-		/// Row count comes from the table, not from _dvCheckbooks, so the two only match while the
-		/// view has no row filter. There is no "+1" for the header row here, unlike the column
+		/// Row count comes from the table's view, _dvCheckbooks, so a row deleted and not yet
+		/// removed is not counted. There is no "+1" for the header row here, unlike the column
 		/// count.
 		/// </summary>
 		private void gridControl1_QueryRowCount(object sender,Syncfusion.Windows.Forms.Grid.GridRowColCountEventArgs e)
 		{
 			if (Database._dataSetCheckbooks.Tables["CHK_REG_CHECKBOOK_ADMIN"] != null)
 			{
-				e.Count = Database._dataSetCheckbooks.Tables["CHK_REG_CHECKBOOK_ADMIN"].Rows.Count;
+				e.Count = Database._dataSetCheckbooks.Tables["CHK_REG_CHECKBOOK_ADMIN"].DefaultView.Count;
 				e.Handled = true;
 			}
 		}
         
 		/// <summary>
 		/// Writes an edited cell back into the view row it came from, using the same RowIndex-1
-		/// mapping as QueryCellInfo. Header row 0 and column 0 are ignored. CellValue.ToString()
-		/// stores every value as text, including dates and numbers, so the column types of the
+		/// mapping as QueryCellInfo. Header row 0 and column 0 are ignored. Convert.ToString
+		/// stores every value as text (an empty cell as empty text), including dates and numbers, so the column types of the
 		/// DataTable decide how the text is converted.
 		/// </summary>
 		private void gridControl1_SaveCellInfo(object sender,Syncfusion.Windows.Forms.Grid.GridSaveCellInfoEventArgs e)
@@ -262,34 +262,34 @@ namespace CheckReg_Windows
 					switch (e.ColIndex)
 					{
 						case 1:
-                            _dvCheckbooks[e.RowIndex - 1]["BEGIN_CHECK_NO"] = e.Style.CellValue.ToString();
+                            _dvCheckbooks[e.RowIndex - 1]["BEGIN_CHECK_NO"] = Convert.ToString(e.Style.CellValue);
 							e.Handled = true;
 							break;
 						case 2:
-                            _dvCheckbooks[e.RowIndex - 1]["END_CHECK_NO"] = e.Style.CellValue.ToString();
+                            _dvCheckbooks[e.RowIndex - 1]["END_CHECK_NO"] = Convert.ToString(e.Style.CellValue);
 							e.Handled = true;
 							break;
 						case 3:
-                            _dvCheckbooks[e.RowIndex - 1]["ISSUE_DATE"] = e.Style.CellValue.ToString();
+                            _dvCheckbooks[e.RowIndex - 1]["ISSUE_DATE"] = Convert.ToString(e.Style.CellValue);
 							e.Handled = true;
 							break;
 						case 5:
-                            _dvCheckbooks[e.RowIndex - 1]["RECEIVED_BY"] = e.Style.CellValue.ToString();
+                            _dvCheckbooks[e.RowIndex - 1]["RECEIVED_BY"] = Convert.ToString(e.Style.CellValue);
 							e.Handled = true;
 							break;
 						case 6:
-                            _dvCheckbooks[e.RowIndex - 1]["CHECKBOOK_STATUS"] = e.Style.CellValue.ToString();
+                            _dvCheckbooks[e.RowIndex - 1]["CHECKBOOK_STATUS"] = Convert.ToString(e.Style.CellValue);
 							e.Handled = true;
 							break;
 						case 7:
-                            _dvCheckbooks[e.RowIndex - 1]["ISSUED_TO"] = e.Style.CellValue.ToString();
+                            _dvCheckbooks[e.RowIndex - 1]["ISSUED_TO"] = Convert.ToString(e.Style.CellValue);
 							e.Handled = true;
 							break;
 						case 4:
                             // Column 4 writes by position, not by name: grid column 4 maps to
                             // DataRow column 3. This stays correct only while the table's fourth
                             // column is ISSUED_BY.
-                            _dvCheckbooks[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                            _dvCheckbooks[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
 							e.Handled = true;
 							break;
 						// The agent combo stores nothing itself; it is marked handled so the grid
@@ -298,35 +298,35 @@ namespace CheckReg_Windows
 							e.Handled = true;
 							break;
 						case 9:
-                            _dvCheckbooks[e.RowIndex-1]["AGENT_FNAME"] = e.Style.CellValue.ToString();
+                            _dvCheckbooks[e.RowIndex-1]["AGENT_FNAME"] = Convert.ToString(e.Style.CellValue);
 							e.Handled = true;
 							break;
 						case 10:
-                            _dvCheckbooks[e.RowIndex-1]["AGENT_LNAME"] = e.Style.CellValue.ToString();
+                            _dvCheckbooks[e.RowIndex-1]["AGENT_LNAME"] = Convert.ToString(e.Style.CellValue);
 							e.Handled = true;
 							break;
 						case 11:
-                            _dvCheckbooks[e.RowIndex-1]["AGENT_ID"] = e.Style.CellValue.ToString();
+                            _dvCheckbooks[e.RowIndex-1]["AGENT_ID"] = Convert.ToString(e.Style.CellValue);
 							e.Handled = true;
 							break;
 						case 12:
-                            _dvCheckbooks[e.RowIndex-1]["COMPANY"] = e.Style.CellValue.ToString();
+                            _dvCheckbooks[e.RowIndex-1]["COMPANY"] = Convert.ToString(e.Style.CellValue);
 							e.Handled = true;
 							break;
 						case 13:
-                            _dvCheckbooks[e.RowIndex - 1]["SEQUENCE_NO"] = e.Style.CellValue.ToString();
+                            _dvCheckbooks[e.RowIndex - 1]["SEQUENCE_NO"] = Convert.ToString(e.Style.CellValue);
 							e.Handled = true;
 							break;
 						case 14:
-                            _dvCheckbooks[e.RowIndex - 1]["DATE_RETURNED"] = e.Style.CellValue.ToString();
+                            _dvCheckbooks[e.RowIndex - 1]["DATE_RETURNED"] = Convert.ToString(e.Style.CellValue);
 							e.Handled = true;
 							break;
 						case 15:
-                            _dvCheckbooks[e.RowIndex - 1]["LAST_MOD_USER"] = e.Style.CellValue.ToString();
+                            _dvCheckbooks[e.RowIndex - 1]["LAST_MOD_USER"] = Convert.ToString(e.Style.CellValue);
 							e.Handled = true;
 							break;
 						case 16:
-                            _dvCheckbooks[e.RowIndex - 1]["LAST_MOD_DATE"] = e.Style.CellValue.ToString();
+                            _dvCheckbooks[e.RowIndex - 1]["LAST_MOD_DATE"] = Convert.ToString(e.Style.CellValue);
 							e.Handled = true;
 							break;
 						default:
@@ -371,13 +371,15 @@ namespace CheckReg_Windows
 			else if (CurrentCell.ColIndex == 12)
 			{
 				// Unlike the agent branch, this branch and the next have no null check on cb and
-				// no try/catch, so they rely on the cell having a combo renderer and a selected
-				// item.
-				gridControlCheckbooks[CurrentCell.RowIndex, 12].CellValue = cb.ListBoxPart.SelectedItem.ToString();
+				// no try/catch, so they rely on the cell having a combo renderer. A dropdown closed
+				// with no item selected leaves the cell as it was.
+				if (cb.ListBoxPart.SelectedItem != null)
+					gridControlCheckbooks[CurrentCell.RowIndex, 12].CellValue = cb.ListBoxPart.SelectedItem.ToString();
 			}
 			else if (CurrentCell.ColIndex == 6)
 			{
-				gridControlCheckbooks[CurrentCell.RowIndex, 6].CellValue = cb.ListBoxPart.SelectedItem.ToString();
+				if (cb.ListBoxPart.SelectedItem != null)
+					gridControlCheckbooks[CurrentCell.RowIndex, 6].CellValue = cb.ListBoxPart.SelectedItem.ToString();
 			}
 		}
 

@@ -413,7 +413,7 @@ namespace CheckReg_Windows
                 {
                     case 1: 
                         {
-                            _dvInvoices[e.RowIndex - 1][e.ColIndex - 1] = e.Style.CellValue.ToString();
+                            _dvInvoices[e.RowIndex - 1][e.ColIndex - 1] = Convert.ToString(e.Style.CellValue);
                             e.Handled = true;
                         }
                         break;

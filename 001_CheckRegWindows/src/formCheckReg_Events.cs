@@ -892,10 +892,10 @@ namespace CheckReg_Windows
                         return;
                     }
                 }
-                else
+                else if (_dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows.Count > 0)
                 {
-                    // Outside the new-record path, this write assumes a record is loaded in row 0.
-                    // With an empty table it throws IndexOutOfRangeException.
+                    // Outside the new-record path, this write needs a record loaded in row 0; with
+                    // an empty table, as after an approval, nothing is written.
                     _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["PROJECT_NO"] = this.textBoxProjectID.Text;
 
                     CommonProperties.IsSaved = false;
@@ -924,7 +924,7 @@ namespace CheckReg_Windows
                         return;
                     }
                 }
-                else
+                else if (_dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows.Count > 0)
                 {
                     _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["PROJECT_NAME"] = this.textBoxProjectName.Text;
 

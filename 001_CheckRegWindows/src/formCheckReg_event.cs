@@ -854,9 +854,8 @@ namespace CheckReg_Windows
                     if (radioButtonAdv1099ReportableYes.Checked)
                     {
                         radioButtonAdv1099ReportableNo.Checked = false;
-                        // "Yes" is stored here, while the No handler stores "0" and "1", so
-                        // REPORTABLE_1099 can end up holding either form.
-                        _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["REPORTABLE_1099"] = "Yes";
+                        // "1" is stored for Yes, as the No handler and the save store it.
+                        _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["REPORTABLE_1099"] = "1";
                     }
                     else if (!radioButtonAdv1099ReportableYes.Checked)
                     {
@@ -894,8 +893,7 @@ namespace CheckReg_Windows
                     }
                     else if (!radioButtonAdv1099ReportableNo.Checked)
                     {
-                        // Unchecking No checks Yes and writes "1"; Yes's own handler then
-                        // overwrites this with "Yes".
+                        // Unchecking No checks Yes and writes "1", as Yes's own handler does.
                         radioButtonAdv1099ReportableYes.Checked = true;
                         _dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["REPORTABLE_1099"] = "1";
                     }

@@ -35,6 +35,8 @@ namespace CheckReg_Windows.Tests
             using (FormDriver d = OpenAP(0))
                 try
                 {
+                    // an older history row without an approver: the AP row copies the newest one's
+                    TestDb.Scalar("INSERT INTO CHK_REG_APPROVAL (ROUTE_ID, APPROVAL_STATUS, NOTES, LAST_MOD_DATE) VALUES (1003, 'pending', 'older', TIMESTAMP '2024-02-20 09:00:00')");
                     GridControl grid = d.Get<GridControl>("gridControlInvoices");
                     DataTable invoices = d.Get<DataSet>("_dataSet").Tables["invoices"];
                     FormDriver.ClickCell(grid, 1, 1);
@@ -46,6 +48,7 @@ namespace CheckReg_Windows.Tests
                     Assert.Contains("Invoice information saved.", d.Messages);
                     Assert.Equal("1", TestDb.Scalar("SELECT INVOICE_CREATED FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = 1003"));
                     Assert.Equal(1, History(1003, "AP created invoice"));
+                    Assert.Equal("Baker", TestDb.Scalar("SELECT APPROVER_LNAME FROM CHK_REG_APPROVAL WHERE ROUTE_ID = 1003 AND NOTES = 'AP created invoice'"));
                     TestDb.Scalar("UPDATE CHK_REG_APPLICATION_DATA SET INVOICE_CREATED = '0' WHERE ROUTE_ID = 1003");
                     Toolbar(d, "Refresh");
                     Assert.Equal(1003m, invoices.Rows[0]["ROUTE_ID"]);
@@ -53,7 +56,7 @@ namespace CheckReg_Windows.Tests
                 finally
                 {
                     TestDb.Scalar("UPDATE CHK_REG_APPLICATION_DATA SET INVOICE_CREATED = '0' WHERE ROUTE_ID = 1003");
-                    TestDb.Scalar("DELETE FROM CHK_REG_APPROVAL WHERE ROUTE_ID = 1003 AND NOTES = 'AP created invoice'");
+                    TestDb.Scalar("DELETE FROM CHK_REG_APPROVAL WHERE ROUTE_ID = 1003 AND NOTES IN ('AP created invoice', 'older')");
                 }
         }
 

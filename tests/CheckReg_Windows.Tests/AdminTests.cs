@@ -71,15 +71,22 @@ namespace CheckReg_Windows.Tests
         {
             using (FormDriver d = Open(1))
             {
+                // two new rows before a save get two sequence numbers
+                d.Call("buttonNewKeyword_Click", null, EventArgs.Empty);
                 d.Call("buttonNewKeyword_Click", null, EventArgs.Empty);
                 Edit(d, "gridControlKeywords", 1, "I11 Category", "I11Kw", "note");
+                Edit(d, "gridControlKeywords", 2, "I11 Category", "I11Kw2", "note");
                 d.Call("buttonSaveKeywords_Click", null, EventArgs.Empty);
                 Assert.Equal(1, Count("SELECT * FROM CHK_REG_KEYWORDS WHERE KEYWORD_CATEGORY = 'I11 Category' AND KEYWORD = 'I11Kw' AND COMMENTS = 'note'"));
+                Assert.Equal(2, Count("SELECT DISTINCT SEQUENCE_NO FROM CHK_REG_KEYWORDS WHERE KEYWORD_CATEGORY = 'I11 Category'"));
                 Assert.Equal("KEYWORD ASC;KEYWORD DESC;", Sorts(d, "gridControlKeywords", "_dvKeywords", 2, 2));
-                DataView v = d.Get<DataView>("_dvKeywords");
-                Click(d, "gridControlKeywords", v.Find("I11Kw") + 1, 2);
-                d.Call("buttonDeleteKeyword_Click", null, EventArgs.Empty);
-                Assert.Equal(new[] { "Keywords Data saved.", "The keyword I11Kw will be permanently deleted. Do you wish to proceed" }, d.Messages.ToArray());
+                foreach (string keyword in new[] { "I11Kw", "I11Kw2" })
+                {
+                    Click(d, "gridControlKeywords", d.Get<DataView>("_dvKeywords").Find(keyword) + 1, 2);
+                    d.Call("buttonDeleteKeyword_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal(new[] { "Keywords Data saved.", "The keyword I11Kw will be permanently deleted. Do you wish to proceed",
+                    "The keyword I11Kw2 will be permanently deleted. Do you wish to proceed" }, d.Messages.ToArray());
                 Assert.Equal(0, Count("SELECT * FROM CHK_REG_KEYWORDS WHERE KEYWORD_CATEGORY = 'I11 Category'"));
             }
         }
@@ -98,8 +105,11 @@ namespace CheckReg_Windows.Tests
                     d.Call("buttonSaveAgents_Click", null, EventArgs.Empty);
                 }
                 Assert.Equal(2, Count("SELECT * FROM CHK_REG_AGENTS WHERE AGENT_ID LIKE 'ZZ%' AND AGENT_NAME LIKE 'Zz, %' AND AGENT_TYPE = 'Contractor'"));
+                // a first name edited before another agent's delete is written with its display name
+                Edit(d, "gridControlAgents", 1, null, null, null, null, null, "Cy");
                 Click(d, "gridControlAgents", 2, 5);
                 d.Call("buttonDeleteAgent_Click", null, EventArgs.Empty);
+                Assert.Equal(1, Count("SELECT * FROM CHK_REG_AGENTS WHERE AGENT_ID = 'ZZBo' AND AGENT_NAME = 'Zz, Cy'"));
                 d.Get<DataSet>("_dataSet").AcceptChanges();
                 Edit(d, "gridControlAgents", 1, null, null, null, "West");
                 d.Call("buttonSaveAgents_Click", null, EventArgs.Empty);
@@ -107,7 +117,7 @@ namespace CheckReg_Windows.Tests
                 Click(d, "gridControlAgents", 1, 5);
                 d.Call("buttonDeleteAgent_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "Agents Data saved.", "Agents Data saved.", "The agent Zz, Ann will be permanently deleted. Do you wish to proceed",
-                    "Agents Data saved.", "The agent Zz, Bo will be permanently deleted. Do you wish to proceed" }, d.Messages.ToArray());
+                    "Agents Data saved.", "The agent Zz, Cy will be permanently deleted. Do you wish to proceed" }, d.Messages.ToArray());
                 Assert.Equal(0, Count("SELECT * FROM CHK_REG_AGENTS WHERE AGENT_ID LIKE 'ZZ%'"));
                 Assert.Equal("AGENT_FNAME ASC;AGENT_LNAME ASC;LAST_MOD_DATE ASC;LAST_MOD_USER ASC;LAST_MOD_USER DESC;",
                     Sorts(d, "gridControlAgents", "_dvAgents", 6, 7, 9, 10, 10));

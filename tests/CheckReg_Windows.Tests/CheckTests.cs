@@ -87,6 +87,11 @@ namespace CheckReg_Windows.Tests
                 Assert.Equal(CommonProperties.Route_ID.ToString(), d.Get<TextBox>("textBoxRouteID").Text);
                 Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", CommonProperties.Route_ID)));
                 Assert.True(d.Get<ToolStripButton>("toolStripButtonSubmit").Enabled);
+                // every payment method is listed after the blank item
+                Assert.Equal(new object[] { "", "Wire", "ROW Check" }, new System.Collections.ArrayList(d.Get<ComboBox>("dropDownListPayMethod").Items).ToArray());
+                // a check not saved yet has no stored row to refresh from
+                d.Call("toolStripButtonRefresh_Click", null, EventArgs.Empty);
+                Assert.Equal("The dataset table CHK_REG_APPLICATION_DATA does not contain any data.", d.Messages[d.Messages.Count - 1]);
             }
         }
 
@@ -140,6 +145,11 @@ namespace CheckReg_Windows.Tests
                 // a later lookup shows its own vendor's address, not the first one's
                 Leave(d, "textBoxVendorNum", "V10003");
                 Assert.Equal("Enid", d.Get<TextBox>("textBoxSupplierCity").Text);
+                // of several hits, the one matching exactly gives the SSN/TIN, by number and by name
+                Leave(d, "textBoxVendorNum", "V20001");
+                Assert.Equal("V20001", d.Get<TextBox>("textBoxTaxID").Text);
+                Leave(d, "textBoxVendorName", "Dale Farms");
+                Assert.Equal("V20001", d.Get<TextBox>("textBoxTaxID").Text);
                 Leave(d, "textBoxVendorName", "a");
                 ListBox names = d.Get<ListBox>("listBoxVendorName");
                 Assert.True(names.Visible);
@@ -313,11 +323,17 @@ namespace CheckReg_Windows.Tests
                     Assert.Equal("Pending", TestDb.Scalar("SELECT CHECK_STATUS FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", id));
                     Assert.Equal("first note " + id, TestDb.Scalar("SELECT NOTES FROM CHK_REG_APPROVAL WHERE ROUTE_ID = :routeId", id));
 
+                    // a later save copies the approver of the newest history row
+                    TestDb.Scalar("INSERT INTO CHK_REG_APPROVAL (ROUTE_ID, APPROVER_FNAME, APPROVER_LNAME, APPROVAL_STATUS, LAST_MOD_DATE) VALUES (:routeId, 'Bob', 'Baker', 'Approved', TIMESTAMP '2030-01-01 00:00:00')", id);
                     Type(d, "textBoxCheckNum", "4712");
                     d.Call("saveToolStripMenuItem_Click", null, EventArgs.Empty);
                     Assert.Equal("Save was Successfull.", d.Messages[d.Messages.Count - 1]);
                     Assert.Equal("4712", TestDb.Scalar("SELECT CHECK_NO FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", id));
-                    Assert.Equal(2L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM CHK_REG_APPROVAL WHERE ROUTE_ID = :routeId", id)));
+                    Assert.Equal(2L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM CHK_REG_APPROVAL WHERE ROUTE_ID = :routeId AND APPROVER_LNAME = 'Baker'", id)));
+                    // notes cut shorter than the stored ones save too
+                    Box<TextBox>(d, "textBoxNotes", "first");
+                    d.Call("toolStripButtonSave_Click", null, EventArgs.Empty);
+                    Assert.Equal("Save was Successfull.", d.Messages[d.Messages.Count - 1]);
                     // the second save keeps the agent and the state, so the check can be submitted
                     Assert.Equal("Estate Fisher, Frank TX", TestDb.Scalar("SELECT TAX_OTHER || ' ' || AGENT_NAME || ' ' || PROP_STATE FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", id));
                     d.Call("toolStripButtonSubmit_Click", null, EventArgs.Empty);
@@ -355,6 +371,29 @@ namespace CheckReg_Windows.Tests
                     Assert.True(MailSink.Received("Your check request was submitted for approval.", "admin1@corp.example"));
                 }
                 finally { Drop(id); }
+            }
+        }
+
+        [Fact]
+        public void NewOrExit_WhenTheSaveTheyAskForFails_KeepTheCheckAndItsChanges()
+        {
+            using (FormDriver d = NewCheck())
+            {
+                int id = CommonProperties.Route_ID;
+                FillRequired(d, "1234");
+                d.Call("toolStripButtonSave_Click", null, EventArgs.Empty);
+                // another user removes the check
+                Drop(id);
+                Type(d, "textBoxCheckNum", "4713");
+                d.Call("toolStripButtonNew_Click", null, EventArgs.Empty);
+                Assert.StartsWith("Data not saved do to: ", d.Messages[d.Messages.Count - 1]);
+                Assert.Equal(id, CommonProperties.Route_ID);
+                Assert.Equal(DataRowState.Modified, Row(d).RowState);
+                Assert.Equal("4713", Row(d)["CHECK_NO"]);
+                d.Call("exitToolStripMenuItem_Click", null, EventArgs.Empty);
+                FormDriver.Pump();
+                Assert.StartsWith("Save failed. Do to: ", d.Messages[d.Messages.Count - 1]);
+                Assert.False(d.Form.IsDisposed);
             }
         }
 

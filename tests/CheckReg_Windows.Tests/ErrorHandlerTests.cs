@@ -27,6 +27,7 @@ namespace CheckReg_Windows.Tests
             Assert.Contains("User = " + Environment.UserName, log);
             Assert.Contains("InnerException: ", log);
             Assert.Contains("Error Message:  inner cause", log);
+            Assert.True(log.IndexOf("User = ") < log.IndexOf("InnerException: "));
             Assert.True(MailSink.Received("helpdesk@corp.example", "outer " + marker));
         }
     }
