@@ -21,9 +21,9 @@ namespace CheckReg_Windows
     {
         /// <summary>
         /// Returns one more than the current MAX(SEQUENCE_NO) of the table picked by TableName, or of
-        /// its loaded rows where that is higher, compared case-insensitively ("Keywords" matches "keywords"). An empty table yields NULL,
-        /// TryParse fails and leaves 0, so the first row gets 1. A name matching no case also
-        /// returns 1.
+        /// its loaded rows where that is higher. TableName is compared case-insensitively
+        /// ("Keywords" matches "keywords"). An empty table yields NULL, TryParse fails and leaves
+        /// 0, so the first row gets 1. A name matching no case also returns 1.
         /// </summary>
         private int GetNewSQNO(string TableName)
         {
