@@ -1,7 +1,7 @@
 #!/bin/bash
 # Stand-in for the Oracle server: Debian's MariaDB in sql_mode=ORACLE on localhost:3307 (EMPTY_STRING_IS_NULL: as in Oracle, '' is NULL), with its own data
 # directory under $CHECKREG_RUN. Database, user and password are "checkreg". The program's schema and seed
-# (001_CheckRegWindows/db) and the other systems' objects (stubs/db) are loaded when the database is new,
+# (CheckReg_Windows/db) and the other systems' objects (stubs/db) are loaded when the database is new,
 # or again on demand with "mariadb.sh reload". TO_DATE, which the program's SQL takes from Oracle, is
 # defined here. Safe to run twice.
 RUN=${CHECKREG_RUN:-/tmp/checkreg}
@@ -35,6 +35,6 @@ END;
 \$\$
 DELIMITER ;
 EOF
-  cat "$HERE/../001_CheckRegWindows/db/schema.sql" "$HERE/../001_CheckRegWindows/db/seed.sql" \
+  cat "$HERE/../CheckReg_Windows/db/schema.sql" "$HERE/../CheckReg_Windows/db/seed.sql" \
     "$HERE/db/others.sql" | $SQL checkreg || exit 1
 fi

@@ -4,6 +4,6 @@
 # file, settings file (CheckReg.ini) and error log.
 set -e
 cd "$(dirname "$0")/.."
-dotnet build 001_CheckRegWindows/CheckReg_Windows.csproj -v q -nologo
-cd 001_CheckRegWindows/bin/Debug/net48
+dotnet build CheckReg_Windows/CheckReg_Windows.csproj -v q -nologo
+cd CheckReg_Windows/bin/Debug/net48
 exec bash ../../../../stubs/run.sh mono CheckReg_Windows.exe

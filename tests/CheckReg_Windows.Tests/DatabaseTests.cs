@@ -5,7 +5,7 @@ using Xunit;
 
 namespace CheckReg_Windows.Tests
 {
-    // The data layer against the MariaDB of stubs/mariadb.sh and its seed (001_CheckRegWindows/db)
+    // The data layer against the MariaDB of stubs/mariadb.sh and its seed (CheckReg_Windows/db)
     public class DatabaseTests
     {
         [Fact]

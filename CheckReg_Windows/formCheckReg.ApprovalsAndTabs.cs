@@ -12,7 +12,7 @@ using Syncfusion.Windows.Forms.Tools;
 namespace CheckReg_Windows
 {
 	/// <summary>
-	/// Summary description for formCheckReg_Events.
+	/// Summary description for formCheckReg.
 	/// </summary>
 	public partial class formCheckReg : System.Windows.Forms.Form
 	{
