@@ -25,7 +25,7 @@ namespace CheckReg_Windows
 		/// grid column 0 is the row header and data columns start at 1. If the table is not loaded
 		/// the event is left unhandled and the grid keeps its own count.
 		/// </summary>
-		private void gridControl1_QueryColCount(object sender,Syncfusion.Windows.Forms.Grid.GridRowColCountEventArgs e)
+		private void gridControlCheckbooks_QueryColCount(object sender,Syncfusion.Windows.Forms.Grid.GridRowColCountEventArgs e)
 		{
 			if (Database._dataSetCheckbooks.Tables["CHK_REG_CHECKBOOK_ADMIN"] != null)
 			{
@@ -39,7 +39,7 @@ namespace CheckReg_Windows
 		/// view row N-1. Column 0 and negative rows fall through unhandled. Any exception is shown
 		/// and logged instead of being thrown back into the grid's paint loop.
 		/// </summary>
-		private void gridControl1_QueryCellInfo(object sender,Syncfusion.Windows.Forms.Grid.GridQueryCellInfoEventArgs e)
+		private void gridControlCheckbooks_QueryCellInfo(object sender,Syncfusion.Windows.Forms.Grid.GridQueryCellInfoEventArgs e)
 		{
 			try
 			{
@@ -238,7 +238,7 @@ namespace CheckReg_Windows
 		/// removed is not counted. There is no "+1" for the header row here, unlike the column
 		/// count.
 		/// </summary>
-		private void gridControl1_QueryRowCount(object sender,Syncfusion.Windows.Forms.Grid.GridRowColCountEventArgs e)
+		private void gridControlCheckbooks_QueryRowCount(object sender,Syncfusion.Windows.Forms.Grid.GridRowColCountEventArgs e)
 		{
 			if (Database._dataSetCheckbooks.Tables["CHK_REG_CHECKBOOK_ADMIN"] != null)
 			{
@@ -253,7 +253,7 @@ namespace CheckReg_Windows
 		/// stores every value as text (an empty cell as empty text), including dates and numbers, so the column types of the
 		/// DataTable decide how the text is converted.
 		/// </summary>
-		private void gridControl1_SaveCellInfo(object sender,Syncfusion.Windows.Forms.Grid.GridSaveCellInfoEventArgs e)
+		private void gridControlCheckbooks_SaveCellInfo(object sender,Syncfusion.Windows.Forms.Grid.GridSaveCellInfoEventArgs e)
 		{
 			if (Database._dataSetCheckbooks.Tables["CHK_REG_CHECKBOOK_ADMIN"] != null)
 			{
@@ -340,7 +340,7 @@ namespace CheckReg_Windows
 		/// Runs when a drop-down closes and copies the chosen value into grid cells. Setting
 		/// CellValue on those cells goes through SaveCellInfo, so the data reaches the view rows.
 		/// </summary>
-		private void gridControl1_CurrentCellCloseDropDown(object sender,Syncfusion.Windows.Forms.PopupClosedEventArgs e)
+		private void gridControlCheckbooks_CurrentCellCloseDropDown(object sender,Syncfusion.Windows.Forms.PopupClosedEventArgs e)
 		{
 			Syncfusion.Windows.Forms.Grid.GridCurrentCell CurrentCell = this.gridControlCheckbooks.CurrentCell;
 			Syncfusion.Windows.Forms.Grid.GridComboBoxCellRenderer cb = CurrentCell.Renderer as Syncfusion.Windows.Forms.Grid.GridComboBoxCellRenderer;

@@ -1118,7 +1118,7 @@ namespace CheckReg_Windows
             this.textBoxState.Name = "textBoxState";
             this.textBoxState.ReadOnly = true;
             this.textBoxState.Size = new System.Drawing.Size(50, 20);
-            this.textBoxState.TextChanged += new System.EventHandler(this.dropDownListSuppState_SelectedIndexChanged);
+            this.textBoxState.TextChanged += new System.EventHandler(this.textBoxState_TextChanged);
             // 
             // labelZip
             // 
@@ -2094,15 +2094,15 @@ namespace CheckReg_Windows
             // 
             this.gridControlCheckbooks.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControlCheckbooks.Name = "gridControlCheckbooks";
-            this.gridControlCheckbooks.QueryCellInfo += new Syncfusion.Windows.Forms.Grid.GridQueryCellInfoEventHandler(this.gridControl1_QueryCellInfo);
-            this.gridControlCheckbooks.QueryColCount += new Syncfusion.Windows.Forms.Grid.GridRowColCountEventHandler(this.gridControl1_QueryColCount);
-            this.gridControlCheckbooks.QueryRowCount += new Syncfusion.Windows.Forms.Grid.GridRowColCountEventHandler(this.gridControl1_QueryRowCount);
-            this.gridControlCheckbooks.SaveCellInfo += new Syncfusion.Windows.Forms.Grid.GridSaveCellInfoEventHandler(this.gridControl1_SaveCellInfo);
+            this.gridControlCheckbooks.QueryCellInfo += new Syncfusion.Windows.Forms.Grid.GridQueryCellInfoEventHandler(this.gridControlCheckbooks_QueryCellInfo);
+            this.gridControlCheckbooks.QueryColCount += new Syncfusion.Windows.Forms.Grid.GridRowColCountEventHandler(this.gridControlCheckbooks_QueryColCount);
+            this.gridControlCheckbooks.QueryRowCount += new Syncfusion.Windows.Forms.Grid.GridRowColCountEventHandler(this.gridControlCheckbooks_QueryRowCount);
+            this.gridControlCheckbooks.SaveCellInfo += new Syncfusion.Windows.Forms.Grid.GridSaveCellInfoEventHandler(this.gridControlCheckbooks_SaveCellInfo);
             this.gridControlCheckbooks.QueryColWidth += new Syncfusion.Windows.Forms.Grid.GridRowColSizeEventHandler(this.gridControlCheckbooks_QueryColWidth);
             this.gridControlCheckbooks.CellClick += new Syncfusion.Windows.Forms.Grid.GridCellClickEventHandler(this.gridControlCheckbooks_CellClick);
             this.gridControlCheckbooks.Click += new System.EventHandler(this.gridControlCheckbooks_Click);
             this.gridControlCheckbooks.CurrentCellActivating += new Syncfusion.Windows.Forms.Grid.GridCurrentCellActivatingEventHandler(this.gridControlCheckbooks_CurrentCellActivating);
-            this.gridControlCheckbooks.CurrentCellCloseDropDown += new Syncfusion.Windows.Forms.PopupClosedEventHandler(this.gridControl1_CurrentCellCloseDropDown);
+            this.gridControlCheckbooks.CurrentCellCloseDropDown += new Syncfusion.Windows.Forms.PopupClosedEventHandler(this.gridControlCheckbooks_CurrentCellCloseDropDown);
             this.gridControlCheckbooks.CurrentCellShowingDropDown += new Syncfusion.Windows.Forms.Grid.GridCurrentCellShowingDropDownEventHandler(this.gridControlCheckbooks_CurrentCellShowingDropDown);
             this.gridControlCheckbooks.GridControlMouseDown += new Syncfusion.Windows.Forms.CancelMouseEventHandler(this.gridControlCheckbooks_GridControlMouseDown);
             this.gridControlCheckbooks.MouseDown += new System.Windows.Forms.MouseEventHandler(this.gridControlCheckbooks_MouseDown);
@@ -2829,7 +2829,7 @@ namespace CheckReg_Windows
             // 
             this.cHKREGAPPLICATIONDATABindingSource_Newvendors.DataMember = "CHK_REG_APPLICATION_DATA";
             this.cHKREGAPPLICATIONDATABindingSource_Newvendors.DataSource = this.dataSet_NewVendors;
-            this.cHKREGAPPLICATIONDATABindingSource_Newvendors.CurrentChanged += new System.EventHandler(this.cHKREGAPPLICATIONDATABindingSource1_CurrentChanged);
+            this.cHKREGAPPLICATIONDATABindingSource_Newvendors.CurrentChanged += new System.EventHandler(this.cHKREGAPPLICATIONDATABindingSource_Newvendors_CurrentChanged);
             // 
             // formCheckReg
             // 

@@ -416,7 +416,7 @@ namespace CheckReg_Windows
             }
         }
 
-        private void dropDownListSuppState_SelectedIndexChanged(object sender, EventArgs e)
+        private void textBoxState_TextChanged(object sender, EventArgs e)
         {
             if (!_b1stLoad)
             {
@@ -1029,7 +1029,7 @@ namespace CheckReg_Windows
         {
         }
 
-        private void cHKREGAPPLICATIONDATABindingSource1_CurrentChanged(object sender, EventArgs e)
+        private void cHKREGAPPLICATIONDATABindingSource_Newvendors_CurrentChanged(object sender, EventArgs e)
         {
 
         }
