@@ -7,15 +7,15 @@ namespace CheckReg_Windows
     {
         private void SortInvoicesGrid(Syncfusion.Windows.Forms.Grid.GridCurrentCell gcc)
         {
-            int ascending = 0;
-            string method = (gcc.ExternalMove.Target).ToString();
-            int colon = method.IndexOf(':');
-            if (colon > -1)
+            int iRowIndex = 0;
+            string sTarget = (gcc.ExternalMove.Target).ToString();
+            int iIndexOfColon = sTarget.IndexOf(':');
+            if (iIndexOfColon > -1)
             {
-                string digit = method.Substring(colon + 1, 1);
-                int.TryParse(digit, out ascending);
+                string sRowIndex = sTarget.Substring(iIndexOfColon + 1, 1);
+                int.TryParse(sRowIndex, out iRowIndex);
             }
-            if (ascending == 0)
+            if (iRowIndex == 0)
             {
                 switch (gcc.ColIndex)
                 {
@@ -526,15 +526,15 @@ namespace CheckReg_Windows
 
         private void SortNewAddressGrid(Syncfusion.Windows.Forms.Grid.GridCurrentCell gcc)
         {
-            int ascending = 0;
-            string method = (gcc.ExternalMove.Target).ToString();
-            int colon = method.IndexOf(':');
-            if (colon > -1)
+            int iRowIndex = 0;
+            string sTarget = (gcc.ExternalMove.Target).ToString();
+            int iIndexOfColon = sTarget.IndexOf(':');
+            if (iIndexOfColon > -1)
             {
-                string digit = method.Substring(colon + 1, 1);
-                int.TryParse(digit, out ascending);
+                string sRowIndex = sTarget.Substring(iIndexOfColon + 1, 1);
+                int.TryParse(sRowIndex, out iRowIndex);
             }
-            if (ascending == 0)
+            if (iRowIndex == 0)
             {
                 switch (gcc.ColIndex)
                 {

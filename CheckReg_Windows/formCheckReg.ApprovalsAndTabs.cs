@@ -156,14 +156,14 @@ namespace CheckReg_Windows
             // Only the single character after the first ':' in the move target is read as the row
             // index, so a target ending in ":12" reads as 1. With no colon, or a non-digit there,
             // iRowIndex stays 0 and the click is treated as a header click.
-            string rowError = gcc.ExternalMove.Target.ToString();
+            string sTarget = gcc.ExternalMove.Target.ToString();
 
-            int idx = rowError.IndexOf(':');
+            int iIndexOfColon = sTarget.IndexOf(':');
 
-            if (idx > -1)
+            if (iIndexOfColon > -1)
             {
-                string s = rowError.Substring(idx + 1, 1);
-                int.TryParse(s, out iRowIndex);
+                string sRowIndex = sTarget.Substring(iIndexOfColon + 1, 1);
+                int.TryParse(sRowIndex, out iRowIndex);
             }
 
             // Sorting happens only when the move target is the header row (row 0). A click on a

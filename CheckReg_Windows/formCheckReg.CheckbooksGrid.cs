@@ -410,10 +410,10 @@ namespace CheckReg_Windows
 			// A row of 10, for example, reads as 1. If there is no ':' or the character is not a
 			// digit, the row stays 0, so the branch below still runs.
 			string sTarget = gcc.ExternalMove.Target.ToString();
-			int iIndexOfSemiColon = sTarget.IndexOf(':');
-			if (iIndexOfSemiColon > -1)
+			int iIndexOfColon = sTarget.IndexOf(':');
+			if (iIndexOfColon > -1)
 			{
-				string sRowIndex = sTarget.Substring(iIndexOfSemiColon + 1, 1);
+				string sRowIndex = sTarget.Substring(iIndexOfColon + 1, 1);
 				int.TryParse(sRowIndex, out iRowIndex);
 			}
 			if (iRowIndex == 0)

@@ -218,20 +218,20 @@ namespace CheckReg_Windows
     /// <summary>
     /// Sorting happens only when a header cell is clicked. The row is read from the single
     /// character after the first ':' in ExternalMove.Target. If there is no colon or that character
-    /// is not a digit, ie stays 0 and the click is treated as a header click.
+    /// is not a digit, iRowIndex stays 0 and the click is treated as a header click.
     /// </summary>
     private void SortAgentsGrid(GridCurrentCell gcc)
     {
-      int ie = 0;
-      string supid = gcc.ExternalMove.Target.ToString();
-      int ind = supid.IndexOf(':');
-      if ( ind > -1 )
+      int iRowIndex = 0;
+      string sTarget = gcc.ExternalMove.Target.ToString();
+      int iIndexOfColon = sTarget.IndexOf(':');
+      if ( iIndexOfColon > -1 )
       {
         // Only one character is taken, so a row such as 12 reads as 1.
-        string r = supid.Substring(ind + 1, 1);
-        int.TryParse(r, out ie);
-      } // if (ind > -1)
-      if ( ie == 0 ) // header clicked
+        string sRowIndex = sTarget.Substring(iIndexOfColon + 1, 1);
+        int.TryParse(sRowIndex, out iRowIndex);
+      } // if (iIndexOfColon > -1)
+      if ( iRowIndex == 0 ) // header clicked
       {
         int ci = gcc.ColIndex;
         // Each column toggles its stored direction. The entry must be "ASC" or "DESC"; any other
@@ -364,7 +364,7 @@ namespace CheckReg_Windows
           this.gridControlAgents.ResetVolatileData();
           this.gridControlAgents.Refresh();
         } // if (gcc.ColIndex > 0)
-      } // if (ie == 0)
+      } // if (iRowIndex == 0)
     } // private void SortAgentsGrid(GridCurrentCell gcc)
     #endregion private void SortAgentsGrid(GridCurrentCell gcc)
     #endregion Sorting GridControls

@@ -649,17 +649,17 @@ namespace CheckReg_Windows
         /// </summary>
         private void SortKeywordsGrid(GridCurrentCell gcc)
         {
-            int number = 0;
+            int iRowIndex = 0;
             // The number after ':' in the move target's text is taken as a single digit. Sorting
             // goes ahead only when that digit is 0 or missing, or when it fails to parse.
-            string destination = gcc.ExternalMove.Target.ToString();
-            int index = destination.IndexOf(':');
-            if (index > -1)
+            string sTarget = gcc.ExternalMove.Target.ToString();
+            int iIndexOfColon = sTarget.IndexOf(':');
+            if (iIndexOfColon > -1)
             {
-                string tempNumber = destination.Substring(index + 1, 1);
-                int.TryParse(tempNumber, out number);
+                string sRowIndex = sTarget.Substring(iIndexOfColon + 1, 1);
+                int.TryParse(sRowIndex, out iRowIndex);
             }
-            if (number == 0)
+            if (iRowIndex == 0)
             {
                 if (gcc.ColIndex.Equals(1))
                 {
