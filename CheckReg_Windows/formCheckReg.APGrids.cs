@@ -8,7 +8,7 @@ namespace CheckReg_Windows
         private void SortInvoicesGrid(Syncfusion.Windows.Forms.Grid.GridCurrentCell gcc)
         {
             int iRowIndex = 0;
-            string sTarget = (gcc.ExternalMove.Target).ToString();
+            string sTarget = gcc.ExternalMove.Target.ToString();
             int iIndexOfColon = sTarget.IndexOf(':');
             if (iIndexOfColon > -1)
             {
@@ -527,7 +527,7 @@ namespace CheckReg_Windows
         private void SortNewAddressGrid(Syncfusion.Windows.Forms.Grid.GridCurrentCell gcc)
         {
             int iRowIndex = 0;
-            string sTarget = (gcc.ExternalMove.Target).ToString();
+            string sTarget = gcc.ExternalMove.Target.ToString();
             int iIndexOfColon = sTarget.IndexOf(':');
             if (iIndexOfColon > -1)
             {

@@ -360,7 +360,6 @@ namespace CheckReg_Windows
         {
             try
             {
-                GridCurrentCell gridCurrentCell = this.gridControlApprovers.CurrentCell;
                 // A value of -1 means no data row is selected. That covers a click on the header
                 // row, which sets the index to 0 - 1.
                 if(_iAgentRowSelected > -1)

@@ -83,8 +83,6 @@ namespace CheckReg_Windows
         {
             try
             {
-                GridCurrentCell _gridCC = this.gridControlApprovers.CurrentCell;
-
                 if (this._iApproversRowSelected > -1)
                 {
                     // Indexes the DataView, not the table, so the row picked follows the current
@@ -170,11 +168,7 @@ namespace CheckReg_Windows
             // data row leaves the view order unchanged.
             if (iRowIndex == 0)
             {
-                int iColSelected =0;
-
-                iColSelected = gcc.ColIndex;
-
-                switch (iColSelected)
+                switch (gcc.ColIndex)
                 {
                     case 1: // employee number
                         // Each column keeps its own last direction, and a click flips it: DESC

@@ -17,15 +17,8 @@ namespace CheckReg_Windows
             using (OracleDataAdapter da = new OracleDataAdapter(sSQL, oracleConnection1))
             {
                 DataTable dt = new DataTable();
-                DateTime dtDateTime = DateTime.Now;
-                string[] sDateFormat = dtDateTime.GetDateTimeFormats();
-                string sSysDate = "to_date('" + sDateFormat[6] + "')";
-                string sLastModDate = "";
                 try
                 {
-                    DateTime dt1 = DateTime.Now;
-                    string[] dtLastMod = dtDateTime.GetDateTimeFormats();
-                    sLastModDate = "to_date('" + dtLastMod[6] + "')";
                     if (da.Fill(dt) > 0)
                     {
                         // Sorted newest first, so row 0 holds the latest approver.
@@ -68,7 +61,6 @@ namespace CheckReg_Windows
                             cmd.Parameters.AddWithValue("lastModUser", (object)Environment.UserName ?? DBNull.Value);
                             if (oracleConnection1.State == System.Data.ConnectionState.Closed)
                                 oracleConnection1.Open();
-                            cmd.CommandText = finalQuery;
                             cmd.ExecuteNonQuery();
                         }
                     }
@@ -642,8 +634,7 @@ namespace CheckReg_Windows
                         {
                             Publics.IsSaved = true;
                             System.Collections.ArrayList alEmail = GetApprovers();
-                            int i = Publics.Route_ID;
-                            Mail.SendForApproval(alEmail, i.ToString(), this.comboBoxCompany.Text);
+                            Mail.SendForApproval(alEmail, Publics.Route_ID.ToString(), this.comboBoxCompany.Text);
                             Mail.NotifyOriginator(Environment.UserName);
                             toolStripButtonSubmit.Enabled = false;
                             switch (_dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["REPORTABLE_1099"].ToString())

@@ -123,7 +123,7 @@ namespace CheckReg_Windows
                 }
                 // New rows not saved yet are counted, so two clicks on New give 42 and 43 when MAX
                 // is 41. Two users at once can still get the same value.
-                return iSQNO = iSQNO + 1;
+                return iSQNO + 1;
             }
             catch (Exception ex)
             {
@@ -592,8 +592,6 @@ namespace CheckReg_Windows
         {
             try
             {
-                GridCurrentCell gCell = gridControlApprovers.CurrentCell;
-
                 // _iKeywordsRowSelected is a DataView index, grid row minus one. Header clicks set
                 // it to -1, which lands on the "No row is selected" message.
                 if (_iKeywordsRowSelected > -1)

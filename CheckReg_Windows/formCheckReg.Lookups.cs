@@ -200,8 +200,6 @@ namespace CheckReg_Windows
 		//sets WO controls' Enabled bool based on value of bDisable (true means disable, false enabled)
 		private void DisableWOControls(bool bDisable)
 		{
-			bool bDisableWOCtrls = true;
-
 			if (bDisable == false)
 			{
 				textBoxWorkOrderNum.Enabled = true;
@@ -210,7 +208,7 @@ namespace CheckReg_Windows
 				textBoxWO_Desc.BackColor = Color.White;
 				buttonSearchWO.Enabled = true;
 			}
-			else if (bDisable == bDisableWOCtrls)
+			else if (bDisable)
 			{
 				textBoxWorkOrderNum.Enabled = false;
 				textBoxWorkOrderNum.BackColor = Color.Gray;
@@ -223,8 +221,6 @@ namespace CheckReg_Windows
 		//sets project controls' Enabled bool based on value of bDisable (true means disable, false enabled)
 		private void DisableProjectControls(bool bDisable)
 		{
-			bool bDisableProjCtrls = true;
-
 			if (bDisable == false)
 			{
 				textBoxProjectID.Enabled = true;
@@ -233,7 +229,7 @@ namespace CheckReg_Windows
 				textBoxProjectName.BackColor = Color.White;
 				buttonProjSearch.Enabled = true;
 			}
-			else if (bDisable == bDisableProjCtrls)
+			else if (bDisable)
 			{
 				textBoxProjectID.Enabled = false;
 				textBoxProjectID.BackColor = Color.Gray;

@@ -309,7 +309,7 @@ namespace CheckReg_Windows
                 _b1stLoad = true;
                 // The grid's row index is offset by one against SearchResults, because grid row 0 is
                 // the header row.
-                DataRow aRow = this._dataSet.Tables["SearchResults"].Rows[((GridCellCancelEventArgs)e).RowIndex - 1];
+                DataRow aRow = this._dataSet.Tables["SearchResults"].Rows[e.RowIndex - 1];
                 CommonProperties.Route_ID = Int32.Parse(aRow["ROUTE_ID"].ToString());
                 OpenCheckRecord();
                 tabControlMain.SelectedIndex = 1;

@@ -62,9 +62,7 @@ namespace CheckReg_Windows
 
             using (_dataAdapterOther = new OracleDataAdapter(sSql, oracleConnection1))
             {
-                // A null route ID is sent as DBNull, so the query returns no rows instead of
-                // failing.
-                _dataAdapterOther.SelectCommand.Parameters.AddWithValue("ROUTE_ID", (object)CommonProperties.Route_ID ?? DBNull.Value);
+                _dataAdapterOther.SelectCommand.Parameters.AddWithValue("ROUTE_ID", CommonProperties.Route_ID);
                 _dataAdapterOther.Fill(_dataSet, "CHK_REG_APPROVAL");
             }
         }
@@ -652,7 +650,7 @@ namespace CheckReg_Windows
                             { _dataSet.Tables["SearchResults"].Clear(); }
                             // Fill returns the number of rows added, which becomes the count shown
                             // to the user.
-                            recordCount = (_db._dataAdapterGeneric.Fill(_dataSet, "SearchResults"));
+                            recordCount = _db._dataAdapterGeneric.Fill(_dataSet, "SearchResults");
 
 
                         }

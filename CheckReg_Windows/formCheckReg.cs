@@ -474,9 +474,8 @@ namespace CheckReg_Windows
         {
             if (e.Action == DataRowAction.Change && !CommonProperties.RouteIDsUpdated.Contains(e.Row["ROUTE_ID"]))
             {
-                DataRow row = e.Row;
                 // RowChanging fires on every column edit, so a ROUTE_ID is added only the first time.
-                CommonProperties.RouteIDsUpdated.Add(row["ROUTE_ID"]);
+                CommonProperties.RouteIDsUpdated.Add(e.Row["ROUTE_ID"]);
             }
         }
 	
