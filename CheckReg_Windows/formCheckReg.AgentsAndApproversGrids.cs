@@ -286,23 +286,23 @@ namespace CheckReg_Windows
         private void HandleAgentDisplayNames()
         {
             ArrayList displayNames = new ArrayList();
-            ArrayList rows = new ArrayList();
+            ArrayList sequenceNos = new ArrayList();
             // First pass only reads names, and the second pass writes them. The two lists stay in
-            // step by position, so index i in displayNames belongs to the key at index i in rows.
-            foreach(object rowChanged in _alChangedAgentsRows)
+            // step by position, so index i in displayNames belongs to key i in sequenceNos.
+            foreach(object sequenceNo in _alChangedAgentsRows)
             {
                 // The key is pasted straight into the filter expression, so it has to be a value
                 // the expression parser accepts as a number.
-                DataRow[] dRows = Database._dataSetAgents.Tables["CHK_REG_AGENTS"].Select("SEQUENCE_NO = " + rowChanged.ToString());
+                DataRow[] dRows = Database._dataSetAgents.Tables["CHK_REG_AGENTS"].Select("SEQUENCE_NO = " + sequenceNo.ToString());
                 if (dRows.Length == 0) continue;
                 string firstName = dRows[0]["AGENT_FNAME"].ToString();
                 string lastName = dRows[0]["AGENT_LNAME"].ToString();
                 string displayName = lastName + ", " + firstName;
-                rows.Add(rowChanged.ToString());
+                sequenceNos.Add(sequenceNo.ToString());
                 displayNames.Add(displayName);
             }
             int i = 0;
-            foreach(object rKey in rows)
+            foreach(object rKey in sequenceNos)
             {
                 DataRow[] updateRow = Database._dataSetAgents.Tables["CHK_REG_AGENTS"].Select("SEQUENCE_NO = " + rKey.ToString());
                 updateRow[0].BeginEdit();

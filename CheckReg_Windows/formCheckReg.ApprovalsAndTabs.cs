@@ -523,14 +523,14 @@ namespace CheckReg_Windows
                     }
                     // Only cheques in status 'Issued' are listed as pending, newest cheque date
                     // first.
-                    string s_sql5 = "SELECT ORIGINATOR, " +
+                    string sPendingSQL = "SELECT ORIGINATOR, " +
                         "SUPPLIER_CODE, SUPPLIER_NAME, CHECK_NO, " +
                         "CHECK_DATE, GRAND_TOTAL, CHECK_STATUS, " +
                         "ROUTE_ID, COMPANY " +
                         "FROM CHK_REG_APPLICATION_DATA WHERE " +
                         "CHECK_STATUS = 'Issued' ORDER BY CHECK_DATE DESC";
 
-                    _db = new Database(s_sql5);
+                    _db = new Database(sPendingSQL);
                     // The result goes into the shared generic dataset under the table name
                     // "pending", which the grid below binds to; it is cleared first, as Refresh does.
                     if (Database._dataSetGeneric.Tables.Contains("pending"))

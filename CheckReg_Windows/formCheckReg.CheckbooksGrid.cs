@@ -678,17 +678,17 @@ namespace CheckReg_Windows
 		{
 			try
 			{
-				DataRow _drCheckbook = Database._dataSetCheckbooks.Tables["CHK_REG_CHECKBOOK_ADMIN"].NewRow();
+				DataRow drCheckbook = Database._dataSetCheckbooks.Tables["CHK_REG_CHECKBOOK_ADMIN"].NewRow();
 				// BeginEdit/EndEdit group the field assignments into a single edit, so column
 				// checks on the row happen once at EndEdit.
-				_drCheckbook.BeginEdit();
-				_drCheckbook["SEQUENCE_NO"] = GetNewSQNO("Checkbooks");
-				_drCheckbook["LAST_MOD_USER"]= System.Environment.UserName;
-				_drCheckbook["LAST_MOD_DATE"]= System.DateTime.Now;
-				_drCheckbook.EndEdit();
+				drCheckbook.BeginEdit();
+				drCheckbook["SEQUENCE_NO"] = GetNewSQNO("Checkbooks");
+				drCheckbook["LAST_MOD_USER"]= System.Environment.UserName;
+				drCheckbook["LAST_MOD_DATE"]= System.DateTime.Now;
+				drCheckbook.EndEdit();
 				// InsertAt(0) places the row first in the table. Once a sort is applied to
 				// _dvCheckbooks, its displayed position follows the sort instead.
-				Database._dataSetCheckbooks.Tables["CHK_REG_CHECKBOOK_ADMIN"].Rows.InsertAt(_drCheckbook,0);
+				Database._dataSetCheckbooks.Tables["CHK_REG_CHECKBOOK_ADMIN"].Rows.InsertAt(drCheckbook,0);
                 
                 this.gridControlCheckbooks.ResetVolatileData();
                 this.gridControlCheckbooks.Refresh();

@@ -12,7 +12,7 @@ namespace CheckReg_Windows
     {
         private bool RecordHistory()
         {
-            bool _bHistoryRecorded = false;
+            bool bHistoryRecorded = false;
             sSQL = @"SELECT * FROM CHK_REG_APPROVAL where ROUTE_ID = '" + Publics.Route_ID.ToString() + "' ORDER BY LAST_MOD_DATE DESC";
             using (OracleDataAdapter da = new OracleDataAdapter(sSQL, oracleConnection1))
             {
@@ -73,14 +73,14 @@ namespace CheckReg_Windows
                             _dataAdapterOther.Fill(_dataSet, "CHK_REG_APPROVAL");
                         }
                     }
-                    _bHistoryRecorded = true;
+                    bHistoryRecorded = true;
                 }
                 catch (Exception e1)
                 {
                     throw e1;
                 }
             }
-            return _bHistoryRecorded;
+            return bHistoryRecorded;
         }
 
         private void toolStripButtonSave_Click(object sender, EventArgs e)

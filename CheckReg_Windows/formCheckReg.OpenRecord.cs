@@ -262,12 +262,12 @@ namespace CheckReg_Windows
 			{
 				bool bResults = true;
 
-				using (OracleConnection conSQLServer  = new OracleConnection(Database.ConnectionString))
+				using (OracleConnection conOracle  = new OracleConnection(Database.ConnectionString))
 				{
-					OracleCommand cmdSQL  = conSQLServer.CreateCommand();
+					OracleCommand cmdSQL  = conOracle.CreateCommand();
 					cmdSQL.CommandText = "SELECT COUNT(*) FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = " + iID;
 
-					conSQLServer.Open();
+					conOracle.Open();
 					// CloseConnection shuts the connection when the reader is disposed.
 					using (OracleDataReader drSQL = cmdSQL.ExecuteReader(CommandBehavior.CloseConnection))
 					{

@@ -197,14 +197,14 @@ namespace CheckReg_Windows
             // throws.
             foreach (Control ctrlFormArea in Form.ActiveForm.Controls)
             {
-                bool htl = false;
+                bool bFocusFound = false;
                 foreach (Control ctrl in ctrlFormArea.Controls)
                 {
                     if (ctrl.Focused)
                     {
-                        htl = true;
+                        bFocusFound = true;
                     }
-                    if (htl)
+                    if (bFocusFound)
                         break;
                 }
             }
