@@ -560,34 +560,33 @@ namespace CheckReg_Windows
 			}
 		}
         /// <summary>
-        /// Every column starts at "DESC", so the first click on a header probably sorts ascending
-        /// by flipping the stored direction. Each loop bound must match the length of its array,
-        /// set at the field declaration: 16, 5, 10, 8, 6 and 7.
+        /// Every column starts at "DESC", so the first click on a header sorts ascending by
+        /// flipping the stored direction.
         /// </summary>
         private void InitilizeSortDirectionArrays()
         {
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < _sLastCheckbookSortDirections.Length; i++)
             {
                 _sLastCheckbookSortDirections[i] = "DESC";
 
             }
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < _sLastKeywordsSortDirections.Length; i++)
             {
                 _sLastKeywordsSortDirections[i] = "DESC";
             }
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < _sLastAgentSortDirections.Length; i++)
             {
                 _sLastAgentSortDirections[i] = "DESC";
             }
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < _sLastApproversSortDirections.Length; i++)
             {
                 _sLastApproversSortDirections[i] = "DESC";
             }
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < _sLastInvoicesSortDirections.Length; i++)
             {
                 _sLastInvoicesSortDirections[i] = "DESC";
             }
-            for (int i = 0; i < 7; i++)
+            for (int i = 0; i < _sLastNewAddressSortDirection.Length; i++)
             {
                 _sLastNewAddressSortDirection[i] = "DESC";
             }
