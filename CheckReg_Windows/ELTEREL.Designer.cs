@@ -2417,4 +2417,3 @@ namespace CheckReg_Windows {
         }
     }
 }
-#pragma warning restore 1591

@@ -323,5 +323,3 @@ namespace CheckReg_Windows.ELTERELTableAdapters {
         }
     }
 }
-
-#pragma warning restore 1591
