@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.OracleClient;
 using Syncfusion.Windows.Forms.Grid;
-using Publics = CheckReg_Windows.CommonProperties;
 
 namespace CheckReg_Windows
 {
@@ -13,7 +12,7 @@ namespace CheckReg_Windows
         private bool RecordHistory()
         {
             bool bHistoryRecorded = false;
-            sSQL = @"SELECT * FROM CHK_REG_APPROVAL where ROUTE_ID = '" + Publics.Route_ID.ToString() + "' ORDER BY LAST_MOD_DATE DESC";
+            sSQL = @"SELECT * FROM CHK_REG_APPROVAL where ROUTE_ID = '" + CommonProperties.Route_ID.ToString() + "' ORDER BY LAST_MOD_DATE DESC";
             using (OracleDataAdapter da = new OracleDataAdapter(sSQL, oracleConnection1))
             {
                 DataTable dt = new DataTable();
@@ -35,7 +34,7 @@ namespace CheckReg_Windows
                             "VALUES (:routeId,:approverFName,:approverLName,:approverEmail,:approvalStatus,:approvalDate,:notes,sysdate,:lastModUser)";
                         using (OracleCommand cmd = new OracleCommand(finalFirstQuery, oracleConnection1))
                         {
-                            cmd.Parameters.AddWithValue("routeId", Publics.Route_ID.ToString());
+                            cmd.Parameters.AddWithValue("routeId", CommonProperties.Route_ID.ToString());
                             cmd.Parameters.AddWithValue("approverFName", dr["approver_fname"]);
                             cmd.Parameters.AddWithValue("approverLName", dr["approver_lname"]);
                             cmd.Parameters.AddWithValue("approverEmail", dr["approver_email"]);
@@ -55,7 +54,7 @@ namespace CheckReg_Windows
                             "VALUES (:routeId,:approvalStatus,:notes,sysdate,:lastModUser)";
                         using (OracleCommand cmd = new OracleCommand(finalQuery, oracleConnection1))
                         {
-                            cmd.Parameters.AddWithValue("routeId", Publics.Route_ID.ToString());
+                            cmd.Parameters.AddWithValue("routeId", CommonProperties.Route_ID.ToString());
                             cmd.Parameters.AddWithValue("approvalStatus", "pending");
                             cmd.Parameters.AddWithValue("notes", (object)textBoxNotes.Text ?? DBNull.Value);
                             cmd.Parameters.AddWithValue("lastModUser", (object)Environment.UserName ?? DBNull.Value);
@@ -68,7 +67,7 @@ namespace CheckReg_Windows
                     {
                         if (_dataSet.Tables.Contains("CHK_REG_APPROVAL"))
                             _dataSet.Tables["CHK_REG_APPROVAL"].Clear();
-                        using (_dataAdapterOther = new OracleDataAdapter(@"SELECT * FROM CHK_REG_APPROVAL WHERE ROUTE_ID = " + Publics.Route_ID, oracleConnection1))
+                        using (_dataAdapterOther = new OracleDataAdapter(@"SELECT * FROM CHK_REG_APPROVAL WHERE ROUTE_ID = " + CommonProperties.Route_ID, oracleConnection1))
                         {
                             _dataAdapterOther.Fill(_dataSet, "CHK_REG_APPROVAL");
                         }
@@ -99,12 +98,12 @@ namespace CheckReg_Windows
                 if (Save())
                 {
                     MessageBox.Show("Save was Successfull.");
-                    Publics.IsSaved = true;
+                    CommonProperties.IsSaved = true;
                 }
                 else
                 {
-                    MessageBox.Show("Save failed. Do to: " + Publics.SaveError);
-                    Publics.SaveError = "";
+                    MessageBox.Show("Save failed. Do to: " + CommonProperties.SaveError);
+                    CommonProperties.SaveError = "";
                 }
             }
             this.Cursor = Cursors.Arrow;
@@ -186,7 +185,7 @@ namespace CheckReg_Windows
                     ((GridControlBase)this.gridDataBoundGridVendors).Update();
                     MessageBox.Show("Vendor information saved.");
                     this.toolStripButtonSave.Enabled = false;
-                    Publics.APHasChanges[1] = false;
+                    CommonProperties.APHasChanges[1] = false;
                     RecordHistoryAP("New Vendor");
                 }
                 catch (Exception x)
@@ -195,12 +194,12 @@ namespace CheckReg_Windows
                     ErrorHandler.LogError(x);
                 }
             }
-            if (Publics.APHasChanges[0])
+            if (CommonProperties.APHasChanges[0])
             {
                 try
                 {
                     foreach (DataRow drInvoice in _dataSet.Tables["invoices"].Select("", "", DataViewRowState.ModifiedCurrent))
-                        Publics.RouteIDsUpdated.Add(drInvoice["ROUTE_ID"]);
+                        CommonProperties.RouteIDsUpdated.Add(drInvoice["ROUTE_ID"]);
                     oracleDataAdapterInvoices.Update(_dataSet, "invoices");
                     LoadInvoiceData();
                     RecordHistoryAP("Invoice");
@@ -208,7 +207,7 @@ namespace CheckReg_Windows
                     gridControlInvoices.Refresh();
                     MessageBox.Show("Invoice information saved.");
                     this.toolStripButtonSave.Enabled = false;
-                    Publics.APHasChanges[0] = false;
+                    CommonProperties.APHasChanges[0] = false;
                 }
                 catch (Exception x)
                 {
@@ -216,12 +215,12 @@ namespace CheckReg_Windows
                     ErrorHandler.LogError(x);
                 }
             }
-            if (Publics.APHasChanges[2])
+            if (CommonProperties.APHasChanges[2])
             {
                 try
                 {
                     foreach (DataRow drAddress in _dataSet.Tables["addresses"].Select("", "", DataViewRowState.ModifiedCurrent))
-                        Publics.RouteIDsUpdated.Add(drAddress["ROUTE_ID"]);
+                        CommonProperties.RouteIDsUpdated.Add(drAddress["ROUTE_ID"]);
                     oracleDataAdapter_Addresses.Update(_dataSet, "addresses");
                     RecordHistoryAP("Address");
                     LoadNewAddresses();
@@ -229,7 +228,7 @@ namespace CheckReg_Windows
                     gridControlAddresses.Refresh();
                     MessageBox.Show("New Address information saved.");
                     this.toolStripButtonSave.Enabled = false;
-                    Publics.APHasChanges[2] = false;
+                    CommonProperties.APHasChanges[2] = false;
                 }
                 catch (Exception x)
                 {
@@ -265,12 +264,12 @@ namespace CheckReg_Windows
 
             if (!_b1stLoad)
             {
-                if (Publics.IsNewBlankRecord)
+                if (CommonProperties.IsNewBlankRecord)
                 {
                     if (_dataSet != null && _dataSet.Tables["CHK_REG_APPLICATION_DATA"] != null)
                     {
-                        Publics.IsNewBlankRecord = false;
-                        Publics.IsSaved = false;
+                        CommonProperties.IsNewBlankRecord = false;
+                        CommonProperties.IsSaved = false;
                         this.toolStripButtonSave.Enabled = true;
                         this.toolStripButtonSubmit.Enabled = true;
                         return;
@@ -278,7 +277,7 @@ namespace CheckReg_Windows
                 }
                 else
                 {
-                    Publics.IsSaved = false;
+                    CommonProperties.IsSaved = false;
                     this.toolStripButtonSave.Enabled = true;
                     this.toolStripButtonSubmit.Enabled = true;
                 }
@@ -293,7 +292,7 @@ namespace CheckReg_Windows
                 _alROWDocTypes.Add(this.listBoxROWDocType.Items[i].ToString());
             }
             SetRowDocTypes();
-            this.textBoxROWDocType.Text = Publics.DocTypes;
+            this.textBoxROWDocType.Text = CommonProperties.DocTypes;
             this.listBoxROWDocType.ClearSelected();
 
             this.textBoxROWDocType.Focus();
@@ -311,14 +310,14 @@ namespace CheckReg_Windows
                 else
                    sDocTypes = sDocTypes + ", " + enumerator.Current.ToString();
             }
-            Publics.DocTypes = sDocTypes;
+            CommonProperties.DocTypes = sDocTypes;
         }
 
         private void buttonAddPaymentType_Click(object sender, EventArgs e)
         {
             if (this.textBoxPaymentType.Text == "")
             {
-                Publics.PaymentTypes = "";
+                CommonProperties.PaymentTypes = "";
                 _alPaymentTypes.Clear();
             }
             ListBox.SelectedIndexCollection indices = this.listBoxPaymentType.SelectedIndices;
@@ -327,7 +326,7 @@ namespace CheckReg_Windows
                 _alPaymentTypes.Add(this.listBoxPaymentType.Items[i].ToString());
             }
             SetPaymentTypes();
-            this.textBoxPaymentType.Text = Publics.PaymentTypes;
+            this.textBoxPaymentType.Text = CommonProperties.PaymentTypes;
             this.listBoxPaymentType.ClearSelected();
 
             this.textBoxPaymentType.Focus();
@@ -345,7 +344,7 @@ namespace CheckReg_Windows
                 else
                     sPaymentTypes = sPaymentTypes + "," + enumerator.Current.ToString();
             }
-            Publics.PaymentTypes = sPaymentTypes;
+            CommonProperties.PaymentTypes = sPaymentTypes;
         }
 
         private void buttonAddPendingDocs_Click(object sender, EventArgs e)
@@ -356,7 +355,7 @@ namespace CheckReg_Windows
                 _alDocsPending.Add(this.listBoxDocsPending.Items[i].ToString());
             }
             SetPendingDocs();
-            this.textBoxDocsPending.Text = Publics.PendingDocs;
+            this.textBoxDocsPending.Text = CommonProperties.PendingDocs;
             
             this.textBoxDocsPending.Focus();
             this.listBoxDocsPending.ClearSelected();
@@ -374,7 +373,7 @@ namespace CheckReg_Windows
                 else
                     sPendingDocs = sPendingDocs + "," + enumerator.Current.ToString();
             }
-            Publics.PendingDocs = sPendingDocs;
+            CommonProperties.PendingDocs = sPendingDocs;
         }
 
         private void dropDownListSearchFields_SelectedIndexChanged(object sender, EventArgs e)
@@ -632,9 +631,9 @@ namespace CheckReg_Windows
                     if (ValidateAmount())
                         if (Save())
                         {
-                            Publics.IsSaved = true;
+                            CommonProperties.IsSaved = true;
                             System.Collections.ArrayList alEmail = GetApprovers();
-                            Mail.SendForApproval(alEmail, Publics.Route_ID.ToString(), this.comboBoxCompany.Text);
+                            Mail.SendForApproval(alEmail, CommonProperties.Route_ID.ToString(), this.comboBoxCompany.Text);
                             Mail.NotifyOriginator(Environment.UserName);
                             toolStripButtonSubmit.Enabled = false;
                             switch (_dataSet.Tables["CHK_REG_APPLICATION_DATA"].Rows[0]["REPORTABLE_1099"].ToString())
