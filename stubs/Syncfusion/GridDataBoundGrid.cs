@@ -122,6 +122,8 @@ namespace Syncfusion.Windows.Forms.Grid
     public class GridDataBoundGrid : GridControlBase
     {
         private object _dataSource;
+        // the bound list's manager, told of the list's changes before the DataGridView is
+        private CurrencyManager _manager;
         private string _dataMember = "";
         private bool _bAllowResizeToFit = true;
         // GridBoundColumns changed after binding (the designer binds first): bind again before use
@@ -234,8 +236,12 @@ namespace Syncfusion.Windows.Forms.Grid
             Dgv.Columns.Clear();
             _binder.InternalColumns.Clear();
             List<GridBoundColumn> columns = new List<GridBoundColumn>(_gridBoundColumns);
-            PropertyDescriptorCollection fields = _dataSource == null ? null
-                : (BindingContext ?? new BindingContext())[_dataSource, _dataMember].GetItemProperties();
+            if (_manager != null)
+                _manager.ListChanged -= OnListReset;
+            _manager = _dataSource == null ? null : (CurrencyManager)(BindingContext ?? new BindingContext())[_dataSource, _dataMember];
+            if (_manager != null)
+                _manager.ListChanged += OnListReset;
+            PropertyDescriptorCollection fields = _manager == null ? null : _manager.GetItemProperties();
             if (columns.Count == 0 && fields != null)
                 foreach (PropertyDescriptor field in fields)
                 {
@@ -270,6 +276,14 @@ namespace Syncfusion.Windows.Forms.Grid
             Dgv.DataMember = _dataMember;
             Dgv.DataSource = _dataSource;
             ApplyModel();
+        }
+
+        // an edit left open in a cell has no row to go back to once the list is emptied or replaced: it is dropped,
+        // before the DataGridView takes its rows away, else its current cell keeps pointing at one of them
+        private void OnListReset(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.Reset && Dgv.IsCurrentCellInEditMode)
+                Dgv.CancelEdit();
         }
 
         // puts Model's widths and column styles on the columns there are

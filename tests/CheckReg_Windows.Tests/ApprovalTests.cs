@@ -33,7 +33,7 @@ namespace CheckReg_Windows.Tests
             return Database._dataSetGeneric.Tables["pending"].Select("ROUTE_ID = " + routeId).Length;
         }
 
-        // opens the approval tab and clicks the test's check in its grid
+        // opens the approval tab and clicks the test's check in its grid as a user does, making its row current
         void OpenFromPendingList()
         {
             AddIssuedCheck();
@@ -41,18 +41,23 @@ namespace CheckReg_Windows.Tests
             d.Get<TabControlAdv>("tabControlMain").SelectedIndex = 4;
             DataTable pending = Database._dataSetGeneric.Tables["pending"];
             int row = pending.Rows.IndexOf(pending.Select("ROUTE_ID = " + routeId)[0]);
-            d.Call("gridDataBoundGridApproval_CellClick", d.Get<GridDataBoundGrid>("gridDataBoundGridApproval"), new GridCellClickEventArgs(row + 1, 1));
+            FormDriver.ClickCell(d.Get<GridDataBoundGrid>("gridDataBoundGridApproval"), row + 1, 1);
             FormDriver.Pump();
         }
 
         [Fact, Trait("User", "approver1")]
-        public void PendingList_ShowsIssuedChecksOnceOnEachVisit_AndRefreshRereadsIt()
+        public void PendingList_ShowsIssuedChecksOnceOnEachVisit_AndRefreshRereadsIt_EvenWithACellEditOpen()
         {
             d.Open();
             TabControlAdv tabs = d.Get<TabControlAdv>("tabControlMain");
             tabs.SelectedIndex = 4;
             AddIssuedCheck();
             Assert.Equal(0, TimesListed());
+            // the user has pressed F2 in the list: its current cell is being edited when Refresh empties the list
+            DataGridView list = (DataGridView)d.Get<GridDataBoundGrid>("gridDataBoundGridApproval").Controls[0];
+            list.Focus();
+            FormDriver.Call(list, "ProcessF2Key", Keys.F2);
+            Assert.True(list.IsCurrentCellInEditMode);
             d.Call("toolStripButtonRefresh_Click", null, EventArgs.Empty);
             Assert.Equal(1, TimesListed());
             tabs.SelectedIndex = 0;
@@ -72,19 +77,21 @@ namespace CheckReg_Windows.Tests
             Assert.True(d.Get<Button>("buttonApproval").Enabled);
         }
 
+        // the approver leaves Notes alone, or types a note (which goes into the history row)
         [Theory, Trait("User", "approver1")]
-        [InlineData("radioButtonApprove", "Approved")]
-        [InlineData("radioButtonReject", "Void")]
-        public void ApproveOrReject_WritesHistoryAndStatus_MailsAP_AndShowsTheListAgain(string radio, string status)
+        [InlineData("radioButtonApprove", "Approved", "")]
+        [InlineData("radioButtonReject", "Void", "too high")]
+        public void ApproveOrReject_WritesHistoryAndStatus_MailsAP_AndShowsTheListAgain(string radio, string status, string notes)
         {
             OpenFromPendingList();
             d.Get<RadioButton>(radio).Checked = true;
-            d.Get<TextBox>("textBoxNotes").Text = "note " + routeId;
+            if (notes != "")
+                d.Get<TextBox>("textBoxNotes").Text = notes;
             long mark = MailSink.Mark();
             d.Call("buttonApproval_Click", null, EventArgs.Empty);
             Assert.Equal(new[] { "The approval status has been updated." }, d.Messages.ToArray());
             Assert.Equal(status + " Bob Baker", TestDb.Scalar("SELECT CHECK_STATUS || ' ' || APPROVED_BY FROM CHK_REG_APPLICATION_DATA WHERE ROUTE_ID = :routeId", routeId));
-            Assert.Equal(status + " note " + routeId + " approver1@corp.example", TestDb.Scalar("SELECT APPROVAL_STATUS || ' ' || NOTES || ' ' || APPROVER_EMAIL FROM CHK_REG_APPROVAL WHERE ROUTE_ID = :routeId", routeId));
+            Assert.Equal(status + "/" + notes + "/approver1@corp.example", TestDb.Scalar("SELECT APPROVAL_STATUS || '/' || NOTES || '/' || APPROVER_EMAIL FROM CHK_REG_APPROVAL WHERE ROUTE_ID = :routeId", routeId));
             Assert.True(MailSink.Received(mark, "A check was processed by an approver", "by approver1"));
             Assert.Equal(4, d.Get<TabControlAdv>("tabControlMain").SelectedIndex);
             Assert.Equal(0, TimesListed());
