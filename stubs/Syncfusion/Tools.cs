@@ -139,6 +139,17 @@ namespace Syncfusion.Windows.Forms.Tools
                     Owner.ShowPage(this);
             }
         }
+
+        // A layout while the page is hidden sets Mono's scrollbar of a panel on it back to 0 but leaves the panel's
+        // controls scrolled; showing the page measures them there, finds they fit, hides the scrollbar and moves them
+        // back to the top. Laid out once more, the panel measures them at the top.
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible)
+                foreach (Control c in Controls)
+                    c.PerformLayout();
+        }
     }
 
     /// <summary>The drop-down calendar of a DateTimePickerAdv; Value is the date it opens on.</summary>

@@ -77,13 +77,16 @@ namespace CheckReg_Windows.Tests
             Assert.True(d.Get<Button>("buttonApproval").Enabled);
         }
 
-        // the approver leaves Notes alone, or types a note (which goes into the history row)
+        // the approver scrolls down to the Approve box, then leaves Notes alone or types a note (which goes into the history row)
         [Theory, Trait("User", "approver1")]
         [InlineData("radioButtonApprove", "Approved", "")]
         [InlineData("radioButtonReject", "Void", "too high")]
-        public void ApproveOrReject_WritesHistoryAndStatus_MailsAP_AndShowsTheListAgain(string radio, string status, string notes)
+        public void ApproveOrReject_WritesHistoryAndStatus_MailsAP_AndShowsTheListAgain_WhoseNextCheckCanBeScrolled(string radio, string status, string notes)
         {
             OpenFromPendingList();
+            Panel check = d.Get<Panel>("panelCheckRemitt");
+            Assert.True(check.VerticalScroll.Visible);
+            check.AutoScrollPosition = new System.Drawing.Point(0, d.Get<GroupBox>("groupBoxApproveReject").Top);
             d.Get<RadioButton>(radio).Checked = true;
             if (notes != "")
                 d.Get<TextBox>("textBoxNotes").Text = notes;
@@ -95,6 +98,9 @@ namespace CheckReg_Windows.Tests
             Assert.True(MailSink.Received(mark, "A check was processed by an approver", "by approver1"));
             Assert.Equal(4, d.Get<TabControlAdv>("tabControlMain").SelectedIndex);
             Assert.Equal(0, TimesListed());
+            FormDriver.ClickCell(d.Get<GridDataBoundGrid>("gridDataBoundGridApproval"), 1, 1);
+            FormDriver.Pump();
+            Assert.True(check.VerticalScroll.Visible);
         }
     }
 }
